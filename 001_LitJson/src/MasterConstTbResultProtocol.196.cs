@@ -1,0 +1,1206 @@
+using UnityEngine;
+
+
+/*****
+ * Masterのコンスト値
+ */
+
+public partial class MasterConstTbResultProtocol : BaseResultProtocol
+{
+    public partial class MASTER_ConstTutorialGuideTable_a : MASTER_base
+	{
+		// メンバの取得
+		public override bool GetMember( int	group, int kind, out string nm, out object vl ){
+			// The group argument is never read, so every group gives the same result; only kind
+			// selects an entry. Kinds run from 0 to 573 with no gaps. Each case sets nm to the
+			// exact identifier of the member whose value it puts in vl, so the names can be used
+			// as stable keys. Keep every new entry in this form, and check that the name string
+			// matches the member it reads.
+			switch( kind )
+			{
+			// Kind 0 is an ordinary entry named "NULL" and returns true like all the others. A
+			// caller that wants to skip it has to check the name or the index itself, because the
+			// return value does not tell it apart.
+			case 0: // NULL
+				{ nm = "NULL"; vl = NULL; return true; }
+			// Kinds 1 to 16 are the first in-game block. The order of the cases is the listing
+			// order, so putting a new step in the middle shifts the kind of every step after it.
+			// Anything that stores a kind rather than a name would then point at a different
+			// entry.
+			case 1: // INGAME00_INTRO
+				{ nm = "INGAME00_INTRO"; vl = INGAME00_INTRO; return true; }
+			case 2: // INGAME00_MOVE00
+				{ nm = "INGAME00_MOVE00"; vl = INGAME00_MOVE00; return true; }
+			case 3: // INGAME00_TARGET00
+				{ nm = "INGAME00_TARGET00"; vl = INGAME00_TARGET00; return true; }
+			case 4: // INGAME00_ROT
+				{ nm = "INGAME00_ROT"; vl = INGAME00_ROT; return true; }
+			case 5: // INGAME00_TARGET01
+				{ nm = "INGAME00_TARGET01"; vl = INGAME00_TARGET01; return true; }
+			case 6: // INGAME00_ATTACK00
+				{ nm = "INGAME00_ATTACK00"; vl = INGAME00_ATTACK00; return true; }
+			case 7: // INGAME00_TARGET02
+				{ nm = "INGAME00_TARGET02"; vl = INGAME00_TARGET02; return true; }
+			case 8: // INGAME00_FIGHTER
+				{ nm = "INGAME00_FIGHTER"; vl = INGAME00_FIGHTER; return true; }
+			case 9: // INGAME00_FASTMOVE
+				{ nm = "INGAME00_FASTMOVE"; vl = INGAME00_FASTMOVE; return true; }
+			case 10: // INGAME00_TARGET03
+				{ nm = "INGAME00_TARGET03"; vl = INGAME00_TARGET03; return true; }
+			case 11: // INGAME00_FASTMOVE_TRUE
+				{ nm = "INGAME00_FASTMOVE_TRUE"; vl = INGAME00_FASTMOVE_TRUE; return true; }
+			case 12: // INGAME00_FASTMOVE_FALSE
+				{ nm = "INGAME00_FASTMOVE_FALSE"; vl = INGAME00_FASTMOVE_FALSE; return true; }
+			case 13: // INGAME00_STAIRS00
+				{ nm = "INGAME00_STAIRS00"; vl = INGAME00_STAIRS00; return true; }
+			case 14: // INGAME00_TARGET04
+				{ nm = "INGAME00_TARGET04"; vl = INGAME00_TARGET04; return true; }
+			case 15: // INGAME00_EXIT
+				{ nm = "INGAME00_EXIT"; vl = INGAME00_EXIT; return true; }
+			case 16: // INGAME00_RESULT
+				{ nm = "INGAME00_RESULT"; vl = INGAME00_RESULT; return true; }
+			// Kinds 17 to 23 are the first out-game block. They come straight after the in-game
+			// steps, so the kind does not show which group a step belongs to; only the name prefix
+			// does.
+			case 17: // OUTGAME00_DUNGEON
+				{ nm = "OUTGAME00_DUNGEON"; vl = OUTGAME00_DUNGEON; return true; }
+			case 18: // OUTGAME00_TARGET00
+				{ nm = "OUTGAME00_TARGET00"; vl = OUTGAME00_TARGET00; return true; }
+			case 19: // OUTGAME00_DUNGEON01
+				{ nm = "OUTGAME00_DUNGEON01"; vl = OUTGAME00_DUNGEON01; return true; }
+			case 20: // OUTGAME00_TARGET01
+				{ nm = "OUTGAME00_TARGET01"; vl = OUTGAME00_TARGET01; return true; }
+			case 21: // OUTGAME00_DUNGEON03
+				{ nm = "OUTGAME00_DUNGEON03"; vl = OUTGAME00_DUNGEON03; return true; }
+			case 22: // OUTGAME00_DP00
+				{ nm = "OUTGAME00_DP00"; vl = OUTGAME00_DP00; return true; }
+			case 23: // OUTGAME00_END
+				{ nm = "OUTGAME00_END"; vl = OUTGAME00_END; return true; }
+			case 24: // INGAME01_INTRO
+				{ nm = "INGAME01_INTRO"; vl = INGAME01_INTRO; return true; }
+			case 25: // INGAME01_ENCOUNT00
+				{ nm = "INGAME01_ENCOUNT00"; vl = INGAME01_ENCOUNT00; return true; }
+			case 26: // INGAME01_TARGET00
+				{ nm = "INGAME01_TARGET00"; vl = INGAME01_TARGET00; return true; }
+			case 27: // INGAME01_ATTACK00
+				{ nm = "INGAME01_ATTACK00"; vl = INGAME01_ATTACK00; return true; }
+			case 28: // INGAME01_TARGET01
+				{ nm = "INGAME01_TARGET01"; vl = INGAME01_TARGET01; return true; }
+			case 29: // INGAME01_ATTACK02
+				{ nm = "INGAME01_ATTACK02"; vl = INGAME01_ATTACK02; return true; }
+			case 30: // INGAME01_SPELLATTACK00
+				{ nm = "INGAME01_SPELLATTACK00"; vl = INGAME01_SPELLATTACK00; return true; }
+			case 31: // INGAME01_TARGET02
+				{ nm = "INGAME01_TARGET02"; vl = INGAME01_TARGET02; return true; }
+			case 32: // INGAME01_SPELLATTACK01
+				{ nm = "INGAME01_SPELLATTACK01"; vl = INGAME01_SPELLATTACK01; return true; }
+			case 33: // INGAME01_TARGET03
+				{ nm = "INGAME01_TARGET03"; vl = INGAME01_TARGET03; return true; }
+			case 34: // INGAME01_MAGICAN
+				{ nm = "INGAME01_MAGICAN"; vl = INGAME01_MAGICAN; return true; }
+			case 35: // INGAME01_SPELLRECOVER00
+				{ nm = "INGAME01_SPELLRECOVER00"; vl = INGAME01_SPELLRECOVER00; return true; }
+			case 36: // INGAME01_TARGET04
+				{ nm = "INGAME01_TARGET04"; vl = INGAME01_TARGET04; return true; }
+			case 37: // INGAME01_PRIEST
+				{ nm = "INGAME01_PRIEST"; vl = INGAME01_PRIEST; return true; }
+			case 38: // INGAME01_TARGET05
+				{ nm = "INGAME01_TARGET05"; vl = INGAME01_TARGET05; return true; }
+			case 39: // INGAME01_ARROW00
+				{ nm = "INGAME01_ARROW00"; vl = INGAME01_ARROW00; return true; }
+			case 40: // INGAME01_ARROW02
+				{ nm = "INGAME01_ARROW02"; vl = INGAME01_ARROW02; return true; }
+			case 41: // INGAME01_TARGET06
+				{ nm = "INGAME01_TARGET06"; vl = INGAME01_TARGET06; return true; }
+			case 42: // INGAME01_AVOID_SURROUND00
+				{ nm = "INGAME01_AVOID_SURROUND00"; vl = INGAME01_AVOID_SURROUND00; return true; }
+			case 43: // INGAME01_TARGET07
+				{ nm = "INGAME01_TARGET07"; vl = INGAME01_TARGET07; return true; }
+			case 44: // INGAME01_TEMP
+				{ nm = "INGAME01_TEMP"; vl = INGAME01_TEMP; return true; }
+			case 45: // INGAME01_TARGET08
+				{ nm = "INGAME01_TARGET08"; vl = INGAME01_TARGET08; return true; }
+			case 46: // INGAME01_STAIRS00
+				{ nm = "INGAME01_STAIRS00"; vl = INGAME01_STAIRS00; return true; }
+			case 47: // INGAME01_TARGET09
+				{ nm = "INGAME01_TARGET09"; vl = INGAME01_TARGET09; return true; }
+			case 48: // INGAME01_AVOID_INDIRECT00
+				{ nm = "INGAME01_AVOID_INDIRECT00"; vl = INGAME01_AVOID_INDIRECT00; return true; }
+			case 49: // INGAME01_TARGET10
+				{ nm = "INGAME01_TARGET10"; vl = INGAME01_TARGET10; return true; }
+			case 50: // INGAME01_EXIT
+				{ nm = "INGAME01_EXIT"; vl = INGAME01_EXIT; return true; }
+			case 51: // OUTGAME01_END
+				{ nm = "OUTGAME01_END"; vl = OUTGAME01_END; return true; }
+			// Kind 52 begins the third in-game block. The name suffixes are not consecutive here
+			// or in other blocks (TEMP01 and TEMP02, then TARGET01), so the kind cannot be worked
+			// out from a suffix.
+			case 52: // INGAME02_INTRO
+				{ nm = "INGAME02_INTRO"; vl = INGAME02_INTRO; return true; }
+			case 53: // INGAME02_ITEMGET00
+				{ nm = "INGAME02_ITEMGET00"; vl = INGAME02_ITEMGET00; return true; }
+			case 54: // INGAME02_TARGET00
+				{ nm = "INGAME02_TARGET00"; vl = INGAME02_TARGET00; return true; }
+			case 55: // INGAME02_TEMP01
+				{ nm = "INGAME02_TEMP01"; vl = INGAME02_TEMP01; return true; }
+			case 56: // INGAME02_TEMP02
+				{ nm = "INGAME02_TEMP02"; vl = INGAME02_TEMP02; return true; }
+			case 57: // INGAME02_TARGET01
+				{ nm = "INGAME02_TARGET01"; vl = INGAME02_TARGET01; return true; }
+			case 58: // INGAME02_TARGET02
+				{ nm = "INGAME02_TARGET02"; vl = INGAME02_TARGET02; return true; }
+			case 59: // INGAME02_ITEMGET02
+				{ nm = "INGAME02_ITEMGET02"; vl = INGAME02_ITEMGET02; return true; }
+			case 60: // INGAME02_TARGET03
+				{ nm = "INGAME02_TARGET03"; vl = INGAME02_TARGET03; return true; }
+			case 61: // INGAME02_GROUNDTRAP00
+				{ nm = "INGAME02_GROUNDTRAP00"; vl = INGAME02_GROUNDTRAP00; return true; }
+			case 62: // INGAME02_TARGET04
+				{ nm = "INGAME02_TARGET04"; vl = INGAME02_TARGET04; return true; }
+			case 63: // INGAME02_TARGET05
+				{ nm = "INGAME02_TARGET05"; vl = INGAME02_TARGET05; return true; }
+			case 64: // INGAME02_GROUNDTRAP04
+				{ nm = "INGAME02_GROUNDTRAP04"; vl = INGAME02_GROUNDTRAP04; return true; }
+			case 65: // INGAME02_TARGET06
+				{ nm = "INGAME02_TARGET06"; vl = INGAME02_TARGET06; return true; }
+			case 66: // INGAME02_HIERARCHY
+				{ nm = "INGAME02_HIERARCHY"; vl = INGAME02_HIERARCHY; return true; }
+			case 67: // INGAME02_TARGET07
+				{ nm = "INGAME02_TARGET07"; vl = INGAME02_TARGET07; return true; }
+			case 68: // INGAME02_TBOX00
+				{ nm = "INGAME02_TBOX00"; vl = INGAME02_TBOX00; return true; }
+			case 69: // INGAME02_TARGET08
+				{ nm = "INGAME02_TARGET08"; vl = INGAME02_TARGET08; return true; }
+			case 70: // INGAME02_TBOX03
+				{ nm = "INGAME02_TBOX03"; vl = INGAME02_TBOX03; return true; }
+			case 71: // INGAME02_THIEF
+				{ nm = "INGAME02_THIEF"; vl = INGAME02_THIEF; return true; }
+			case 72: // INGAME02_STATUS00
+				{ nm = "INGAME02_STATUS00"; vl = INGAME02_STATUS00; return true; }
+			case 73: // INGAME02_TARGET09
+				{ nm = "INGAME02_TARGET09"; vl = INGAME02_TARGET09; return true; }
+			case 74: // INGAME02_STATUS02
+				{ nm = "INGAME02_STATUS02"; vl = INGAME02_STATUS02; return true; }
+			case 75: // INGAME02_ITEM
+				{ nm = "INGAME02_ITEM"; vl = INGAME02_ITEM; return true; }
+			case 76: // INGAME02_EQUIP
+				{ nm = "INGAME02_EQUIP"; vl = INGAME02_EQUIP; return true; }
+			case 77: // INGAME02_TARGET10
+				{ nm = "INGAME02_TARGET10"; vl = INGAME02_TARGET10; return true; }
+			case 78: // INGAME02_EXIT
+				{ nm = "INGAME02_EXIT"; vl = INGAME02_EXIT; return true; }
+			case 79: // OUTGAME02_INTRO
+				{ nm = "OUTGAME02_INTRO"; vl = OUTGAME02_INTRO; return true; }
+			case 80: // OUTGAME02_RESULTRECEIVE00
+				{ nm = "OUTGAME02_RESULTRECEIVE00"; vl = OUTGAME02_RESULTRECEIVE00; return true; }
+			case 81: // OUTGAME02_EXIT_TMP
+				{ nm = "OUTGAME02_EXIT_TMP"; vl = OUTGAME02_EXIT_TMP; return true; }
+			case 82: // OUTGAME02_RESUME
+				{ nm = "OUTGAME02_RESUME"; vl = OUTGAME02_RESUME; return true; }
+			case 83: // OUTGAME02_TARGET01
+				{ nm = "OUTGAME02_TARGET01"; vl = OUTGAME02_TARGET01; return true; }
+			case 84: // OUTGAME02_RECRUIT01
+				{ nm = "OUTGAME02_RECRUIT01"; vl = OUTGAME02_RECRUIT01; return true; }
+			case 85: // OUTGAME02_RECRUITTICKET
+				{ nm = "OUTGAME02_RECRUITTICKET"; vl = OUTGAME02_RECRUITTICKET; return true; }
+			case 86: // OUTGAME02_RECRUIT02
+				{ nm = "OUTGAME02_RECRUIT02"; vl = OUTGAME02_RECRUIT02; return true; }
+			case 87: // OUTGAME02_TARGET02
+				{ nm = "OUTGAME02_TARGET02"; vl = OUTGAME02_TARGET02; return true; }
+			case 88: // OUTGAME02_PARAM00
+				{ nm = "OUTGAME02_PARAM00"; vl = OUTGAME02_PARAM00; return true; }
+			case 89: // OUTGAME02_ORGANIZE00
+				{ nm = "OUTGAME02_ORGANIZE00"; vl = OUTGAME02_ORGANIZE00; return true; }
+			case 90: // OUTGAME02_TARGET03
+				{ nm = "OUTGAME02_TARGET03"; vl = OUTGAME02_TARGET03; return true; }
+			case 91: // OUTGAME02_ORGANIZE01
+				{ nm = "OUTGAME02_ORGANIZE01"; vl = OUTGAME02_ORGANIZE01; return true; }
+			case 92: // OUTGAME02_ORGANIZE
+				{ nm = "OUTGAME02_ORGANIZE"; vl = OUTGAME02_ORGANIZE; return true; }
+			case 93: // OUTGAME02_EXIT
+				{ nm = "OUTGAME02_EXIT"; vl = OUTGAME02_EXIT; return true; }
+			case 94: // OUTGAME02_EXIT_ALL
+				{ nm = "OUTGAME02_EXIT_ALL"; vl = OUTGAME02_EXIT_ALL; return true; }
+			// Kinds 95 to 123 are the SUITABLE blocks. Blocks 03A and 03B are separate series that
+			// each hold three entries.
+			case 95: // SUITABLE00_PRE
+				{ nm = "SUITABLE00_PRE"; vl = SUITABLE00_PRE; return true; }
+			case 96: // SUITABLE00_TARGET00
+				{ nm = "SUITABLE00_TARGET00"; vl = SUITABLE00_TARGET00; return true; }
+			case 97: // SUITABLE00_SHOP00
+				{ nm = "SUITABLE00_SHOP00"; vl = SUITABLE00_SHOP00; return true; }
+			case 98: // SUITABLE00_SHOP
+				{ nm = "SUITABLE00_SHOP"; vl = SUITABLE00_SHOP; return true; }
+			case 99: // SUITABLE00_SHOP01
+				{ nm = "SUITABLE00_SHOP01"; vl = SUITABLE00_SHOP01; return true; }
+			case 100: // SUITABLE01_TRAINING00
+				{ nm = "SUITABLE01_TRAINING00"; vl = SUITABLE01_TRAINING00; return true; }
+			case 101: // SUITABLE01_TRAINING
+				{ nm = "SUITABLE01_TRAINING"; vl = SUITABLE01_TRAINING; return true; }
+			case 102: // SUITABLE01_TRAINING01
+				{ nm = "SUITABLE01_TRAINING01"; vl = SUITABLE01_TRAINING01; return true; }
+			case 103: // SUITABLE02_CURE00
+				{ nm = "SUITABLE02_CURE00"; vl = SUITABLE02_CURE00; return true; }
+			case 104: // SUITABLE02_CURE
+				{ nm = "SUITABLE02_CURE"; vl = SUITABLE02_CURE; return true; }
+			case 105: // SUITABLE02_CURE01
+				{ nm = "SUITABLE02_CURE01"; vl = SUITABLE02_CURE01; return true; }
+			case 106: // SUITABLE03A_FELLOWS00
+				{ nm = "SUITABLE03A_FELLOWS00"; vl = SUITABLE03A_FELLOWS00; return true; }
+			case 107: // SUITABLE03A_FELLOWS
+				{ nm = "SUITABLE03A_FELLOWS"; vl = SUITABLE03A_FELLOWS; return true; }
+			case 108: // SUITABLE03A_FELLOWS01
+				{ nm = "SUITABLE03A_FELLOWS01"; vl = SUITABLE03A_FELLOWS01; return true; }
+			case 109: // SUITABLE03B_FELLOWS00
+				{ nm = "SUITABLE03B_FELLOWS00"; vl = SUITABLE03B_FELLOWS00; return true; }
+			case 110: // SUITABLE03B_FELLOWS
+				{ nm = "SUITABLE03B_FELLOWS"; vl = SUITABLE03B_FELLOWS; return true; }
+			case 111: // SUITABLE03B_FELLOWS01
+				{ nm = "SUITABLE03B_FELLOWS01"; vl = SUITABLE03B_FELLOWS01; return true; }
+			case 112: // SUITABLE04_GUILD00
+				{ nm = "SUITABLE04_GUILD00"; vl = SUITABLE04_GUILD00; return true; }
+			case 113: // SUITABLE04_GUILD
+				{ nm = "SUITABLE04_GUILD"; vl = SUITABLE04_GUILD; return true; }
+			case 114: // SUITABLE04_GUILD01
+				{ nm = "SUITABLE04_GUILD01"; vl = SUITABLE04_GUILD01; return true; }
+			case 115: // SUITABLE04_GUILD02
+				{ nm = "SUITABLE04_GUILD02"; vl = SUITABLE04_GUILD02; return true; }
+			case 116: // SUITABLE04_TARGET00
+				{ nm = "SUITABLE04_TARGET00"; vl = SUITABLE04_TARGET00; return true; }
+			case 117: // SUITABLE04_GUILD03
+				{ nm = "SUITABLE04_GUILD03"; vl = SUITABLE04_GUILD03; return true; }
+			case 118: // SUITABLE04_TARGET01
+				{ nm = "SUITABLE04_TARGET01"; vl = SUITABLE04_TARGET01; return true; }
+			case 119: // SUITABLE04_ORGANIZE
+				{ nm = "SUITABLE04_ORGANIZE"; vl = SUITABLE04_ORGANIZE; return true; }
+			case 120: // SUITABLE04_GUILD04
+				{ nm = "SUITABLE04_GUILD04"; vl = SUITABLE04_GUILD04; return true; }
+			case 121: // SUITABLE05_BAR00
+				{ nm = "SUITABLE05_BAR00"; vl = SUITABLE05_BAR00; return true; }
+			case 122: // SUITABLE05_BAR
+				{ nm = "SUITABLE05_BAR"; vl = SUITABLE05_BAR; return true; }
+			case 123: // SUITABLE05_BAR01
+				{ nm = "SUITABLE05_BAR01"; vl = SUITABLE05_BAR01; return true; }
+			// From here to kind 572 the suffix follows the rule kind = suffix + 124. For example,
+			// TUTORIALGUIDETABLE_000 is kind 124, _100 is kind 224, and _448 is kind 572. This
+			// holds only while no entry is added or removed above kind 124.
+			case 124: // TUTORIALGUIDETABLE_000
+				{ nm = "TUTORIALGUIDETABLE_000"; vl = TUTORIALGUIDETABLE_000; return true; }
+			case 125: // TUTORIALGUIDETABLE_001
+				{ nm = "TUTORIALGUIDETABLE_001"; vl = TUTORIALGUIDETABLE_001; return true; }
+			case 126: // TUTORIALGUIDETABLE_002
+				{ nm = "TUTORIALGUIDETABLE_002"; vl = TUTORIALGUIDETABLE_002; return true; }
+			case 127: // TUTORIALGUIDETABLE_003
+				{ nm = "TUTORIALGUIDETABLE_003"; vl = TUTORIALGUIDETABLE_003; return true; }
+			case 128: // TUTORIALGUIDETABLE_004
+				{ nm = "TUTORIALGUIDETABLE_004"; vl = TUTORIALGUIDETABLE_004; return true; }
+			case 129: // TUTORIALGUIDETABLE_005
+				{ nm = "TUTORIALGUIDETABLE_005"; vl = TUTORIALGUIDETABLE_005; return true; }
+			case 130: // TUTORIALGUIDETABLE_006
+				{ nm = "TUTORIALGUIDETABLE_006"; vl = TUTORIALGUIDETABLE_006; return true; }
+			case 131: // TUTORIALGUIDETABLE_007
+				{ nm = "TUTORIALGUIDETABLE_007"; vl = TUTORIALGUIDETABLE_007; return true; }
+			case 132: // TUTORIALGUIDETABLE_008
+				{ nm = "TUTORIALGUIDETABLE_008"; vl = TUTORIALGUIDETABLE_008; return true; }
+			case 133: // TUTORIALGUIDETABLE_009
+				{ nm = "TUTORIALGUIDETABLE_009"; vl = TUTORIALGUIDETABLE_009; return true; }
+			case 134: // TUTORIALGUIDETABLE_010
+				{ nm = "TUTORIALGUIDETABLE_010"; vl = TUTORIALGUIDETABLE_010; return true; }
+			case 135: // TUTORIALGUIDETABLE_011
+				{ nm = "TUTORIALGUIDETABLE_011"; vl = TUTORIALGUIDETABLE_011; return true; }
+			case 136: // TUTORIALGUIDETABLE_012
+				{ nm = "TUTORIALGUIDETABLE_012"; vl = TUTORIALGUIDETABLE_012; return true; }
+			case 137: // TUTORIALGUIDETABLE_013
+				{ nm = "TUTORIALGUIDETABLE_013"; vl = TUTORIALGUIDETABLE_013; return true; }
+			case 138: // TUTORIALGUIDETABLE_014
+				{ nm = "TUTORIALGUIDETABLE_014"; vl = TUTORIALGUIDETABLE_014; return true; }
+			case 139: // TUTORIALGUIDETABLE_015
+				{ nm = "TUTORIALGUIDETABLE_015"; vl = TUTORIALGUIDETABLE_015; return true; }
+			case 140: // TUTORIALGUIDETABLE_016
+				{ nm = "TUTORIALGUIDETABLE_016"; vl = TUTORIALGUIDETABLE_016; return true; }
+			case 141: // TUTORIALGUIDETABLE_017
+				{ nm = "TUTORIALGUIDETABLE_017"; vl = TUTORIALGUIDETABLE_017; return true; }
+			case 142: // TUTORIALGUIDETABLE_018
+				{ nm = "TUTORIALGUIDETABLE_018"; vl = TUTORIALGUIDETABLE_018; return true; }
+			case 143: // TUTORIALGUIDETABLE_019
+				{ nm = "TUTORIALGUIDETABLE_019"; vl = TUTORIALGUIDETABLE_019; return true; }
+			case 144: // TUTORIALGUIDETABLE_020
+				{ nm = "TUTORIALGUIDETABLE_020"; vl = TUTORIALGUIDETABLE_020; return true; }
+			case 145: // TUTORIALGUIDETABLE_021
+				{ nm = "TUTORIALGUIDETABLE_021"; vl = TUTORIALGUIDETABLE_021; return true; }
+			case 146: // TUTORIALGUIDETABLE_022
+				{ nm = "TUTORIALGUIDETABLE_022"; vl = TUTORIALGUIDETABLE_022; return true; }
+			case 147: // TUTORIALGUIDETABLE_023
+				{ nm = "TUTORIALGUIDETABLE_023"; vl = TUTORIALGUIDETABLE_023; return true; }
+			case 148: // TUTORIALGUIDETABLE_024
+				{ nm = "TUTORIALGUIDETABLE_024"; vl = TUTORIALGUIDETABLE_024; return true; }
+			case 149: // TUTORIALGUIDETABLE_025
+				{ nm = "TUTORIALGUIDETABLE_025"; vl = TUTORIALGUIDETABLE_025; return true; }
+			case 150: // TUTORIALGUIDETABLE_026
+				{ nm = "TUTORIALGUIDETABLE_026"; vl = TUTORIALGUIDETABLE_026; return true; }
+			case 151: // TUTORIALGUIDETABLE_027
+				{ nm = "TUTORIALGUIDETABLE_027"; vl = TUTORIALGUIDETABLE_027; return true; }
+			case 152: // TUTORIALGUIDETABLE_028
+				{ nm = "TUTORIALGUIDETABLE_028"; vl = TUTORIALGUIDETABLE_028; return true; }
+			case 153: // TUTORIALGUIDETABLE_029
+				{ nm = "TUTORIALGUIDETABLE_029"; vl = TUTORIALGUIDETABLE_029; return true; }
+			case 154: // TUTORIALGUIDETABLE_030
+				{ nm = "TUTORIALGUIDETABLE_030"; vl = TUTORIALGUIDETABLE_030; return true; }
+			case 155: // TUTORIALGUIDETABLE_031
+				{ nm = "TUTORIALGUIDETABLE_031"; vl = TUTORIALGUIDETABLE_031; return true; }
+			case 156: // TUTORIALGUIDETABLE_032
+				{ nm = "TUTORIALGUIDETABLE_032"; vl = TUTORIALGUIDETABLE_032; return true; }
+			case 157: // TUTORIALGUIDETABLE_033
+				{ nm = "TUTORIALGUIDETABLE_033"; vl = TUTORIALGUIDETABLE_033; return true; }
+			case 158: // TUTORIALGUIDETABLE_034
+				{ nm = "TUTORIALGUIDETABLE_034"; vl = TUTORIALGUIDETABLE_034; return true; }
+			case 159: // TUTORIALGUIDETABLE_035
+				{ nm = "TUTORIALGUIDETABLE_035"; vl = TUTORIALGUIDETABLE_035; return true; }
+			case 160: // TUTORIALGUIDETABLE_036
+				{ nm = "TUTORIALGUIDETABLE_036"; vl = TUTORIALGUIDETABLE_036; return true; }
+			case 161: // TUTORIALGUIDETABLE_037
+				{ nm = "TUTORIALGUIDETABLE_037"; vl = TUTORIALGUIDETABLE_037; return true; }
+			case 162: // TUTORIALGUIDETABLE_038
+				{ nm = "TUTORIALGUIDETABLE_038"; vl = TUTORIALGUIDETABLE_038; return true; }
+			case 163: // TUTORIALGUIDETABLE_039
+				{ nm = "TUTORIALGUIDETABLE_039"; vl = TUTORIALGUIDETABLE_039; return true; }
+			case 164: // TUTORIALGUIDETABLE_040
+				{ nm = "TUTORIALGUIDETABLE_040"; vl = TUTORIALGUIDETABLE_040; return true; }
+			case 165: // TUTORIALGUIDETABLE_041
+				{ nm = "TUTORIALGUIDETABLE_041"; vl = TUTORIALGUIDETABLE_041; return true; }
+			case 166: // TUTORIALGUIDETABLE_042
+				{ nm = "TUTORIALGUIDETABLE_042"; vl = TUTORIALGUIDETABLE_042; return true; }
+			case 167: // TUTORIALGUIDETABLE_043
+				{ nm = "TUTORIALGUIDETABLE_043"; vl = TUTORIALGUIDETABLE_043; return true; }
+			case 168: // TUTORIALGUIDETABLE_044
+				{ nm = "TUTORIALGUIDETABLE_044"; vl = TUTORIALGUIDETABLE_044; return true; }
+			case 169: // TUTORIALGUIDETABLE_045
+				{ nm = "TUTORIALGUIDETABLE_045"; vl = TUTORIALGUIDETABLE_045; return true; }
+			case 170: // TUTORIALGUIDETABLE_046
+				{ nm = "TUTORIALGUIDETABLE_046"; vl = TUTORIALGUIDETABLE_046; return true; }
+			case 171: // TUTORIALGUIDETABLE_047
+				{ nm = "TUTORIALGUIDETABLE_047"; vl = TUTORIALGUIDETABLE_047; return true; }
+			case 172: // TUTORIALGUIDETABLE_048
+				{ nm = "TUTORIALGUIDETABLE_048"; vl = TUTORIALGUIDETABLE_048; return true; }
+			case 173: // TUTORIALGUIDETABLE_049
+				{ nm = "TUTORIALGUIDETABLE_049"; vl = TUTORIALGUIDETABLE_049; return true; }
+			case 174: // TUTORIALGUIDETABLE_050
+				{ nm = "TUTORIALGUIDETABLE_050"; vl = TUTORIALGUIDETABLE_050; return true; }
+			case 175: // TUTORIALGUIDETABLE_051
+				{ nm = "TUTORIALGUIDETABLE_051"; vl = TUTORIALGUIDETABLE_051; return true; }
+			case 176: // TUTORIALGUIDETABLE_052
+				{ nm = "TUTORIALGUIDETABLE_052"; vl = TUTORIALGUIDETABLE_052; return true; }
+			case 177: // TUTORIALGUIDETABLE_053
+				{ nm = "TUTORIALGUIDETABLE_053"; vl = TUTORIALGUIDETABLE_053; return true; }
+			case 178: // TUTORIALGUIDETABLE_054
+				{ nm = "TUTORIALGUIDETABLE_054"; vl = TUTORIALGUIDETABLE_054; return true; }
+			case 179: // TUTORIALGUIDETABLE_055
+				{ nm = "TUTORIALGUIDETABLE_055"; vl = TUTORIALGUIDETABLE_055; return true; }
+			case 180: // TUTORIALGUIDETABLE_056
+				{ nm = "TUTORIALGUIDETABLE_056"; vl = TUTORIALGUIDETABLE_056; return true; }
+			case 181: // TUTORIALGUIDETABLE_057
+				{ nm = "TUTORIALGUIDETABLE_057"; vl = TUTORIALGUIDETABLE_057; return true; }
+			case 182: // TUTORIALGUIDETABLE_058
+				{ nm = "TUTORIALGUIDETABLE_058"; vl = TUTORIALGUIDETABLE_058; return true; }
+			case 183: // TUTORIALGUIDETABLE_059
+				{ nm = "TUTORIALGUIDETABLE_059"; vl = TUTORIALGUIDETABLE_059; return true; }
+			case 184: // TUTORIALGUIDETABLE_060
+				{ nm = "TUTORIALGUIDETABLE_060"; vl = TUTORIALGUIDETABLE_060; return true; }
+			case 185: // TUTORIALGUIDETABLE_061
+				{ nm = "TUTORIALGUIDETABLE_061"; vl = TUTORIALGUIDETABLE_061; return true; }
+			case 186: // TUTORIALGUIDETABLE_062
+				{ nm = "TUTORIALGUIDETABLE_062"; vl = TUTORIALGUIDETABLE_062; return true; }
+			case 187: // TUTORIALGUIDETABLE_063
+				{ nm = "TUTORIALGUIDETABLE_063"; vl = TUTORIALGUIDETABLE_063; return true; }
+			case 188: // TUTORIALGUIDETABLE_064
+				{ nm = "TUTORIALGUIDETABLE_064"; vl = TUTORIALGUIDETABLE_064; return true; }
+			case 189: // TUTORIALGUIDETABLE_065
+				{ nm = "TUTORIALGUIDETABLE_065"; vl = TUTORIALGUIDETABLE_065; return true; }
+			case 190: // TUTORIALGUIDETABLE_066
+				{ nm = "TUTORIALGUIDETABLE_066"; vl = TUTORIALGUIDETABLE_066; return true; }
+			case 191: // TUTORIALGUIDETABLE_067
+				{ nm = "TUTORIALGUIDETABLE_067"; vl = TUTORIALGUIDETABLE_067; return true; }
+			case 192: // TUTORIALGUIDETABLE_068
+				{ nm = "TUTORIALGUIDETABLE_068"; vl = TUTORIALGUIDETABLE_068; return true; }
+			case 193: // TUTORIALGUIDETABLE_069
+				{ nm = "TUTORIALGUIDETABLE_069"; vl = TUTORIALGUIDETABLE_069; return true; }
+			case 194: // TUTORIALGUIDETABLE_070
+				{ nm = "TUTORIALGUIDETABLE_070"; vl = TUTORIALGUIDETABLE_070; return true; }
+			case 195: // TUTORIALGUIDETABLE_071
+				{ nm = "TUTORIALGUIDETABLE_071"; vl = TUTORIALGUIDETABLE_071; return true; }
+			case 196: // TUTORIALGUIDETABLE_072
+				{ nm = "TUTORIALGUIDETABLE_072"; vl = TUTORIALGUIDETABLE_072; return true; }
+			case 197: // TUTORIALGUIDETABLE_073
+				{ nm = "TUTORIALGUIDETABLE_073"; vl = TUTORIALGUIDETABLE_073; return true; }
+			case 198: // TUTORIALGUIDETABLE_074
+				{ nm = "TUTORIALGUIDETABLE_074"; vl = TUTORIALGUIDETABLE_074; return true; }
+			case 199: // TUTORIALGUIDETABLE_075
+				{ nm = "TUTORIALGUIDETABLE_075"; vl = TUTORIALGUIDETABLE_075; return true; }
+			case 200: // TUTORIALGUIDETABLE_076
+				{ nm = "TUTORIALGUIDETABLE_076"; vl = TUTORIALGUIDETABLE_076; return true; }
+			case 201: // TUTORIALGUIDETABLE_077
+				{ nm = "TUTORIALGUIDETABLE_077"; vl = TUTORIALGUIDETABLE_077; return true; }
+			case 202: // TUTORIALGUIDETABLE_078
+				{ nm = "TUTORIALGUIDETABLE_078"; vl = TUTORIALGUIDETABLE_078; return true; }
+			case 203: // TUTORIALGUIDETABLE_079
+				{ nm = "TUTORIALGUIDETABLE_079"; vl = TUTORIALGUIDETABLE_079; return true; }
+			case 204: // TUTORIALGUIDETABLE_080
+				{ nm = "TUTORIALGUIDETABLE_080"; vl = TUTORIALGUIDETABLE_080; return true; }
+			case 205: // TUTORIALGUIDETABLE_081
+				{ nm = "TUTORIALGUIDETABLE_081"; vl = TUTORIALGUIDETABLE_081; return true; }
+			case 206: // TUTORIALGUIDETABLE_082
+				{ nm = "TUTORIALGUIDETABLE_082"; vl = TUTORIALGUIDETABLE_082; return true; }
+			case 207: // TUTORIALGUIDETABLE_083
+				{ nm = "TUTORIALGUIDETABLE_083"; vl = TUTORIALGUIDETABLE_083; return true; }
+			case 208: // TUTORIALGUIDETABLE_084
+				{ nm = "TUTORIALGUIDETABLE_084"; vl = TUTORIALGUIDETABLE_084; return true; }
+			case 209: // TUTORIALGUIDETABLE_085
+				{ nm = "TUTORIALGUIDETABLE_085"; vl = TUTORIALGUIDETABLE_085; return true; }
+			case 210: // TUTORIALGUIDETABLE_086
+				{ nm = "TUTORIALGUIDETABLE_086"; vl = TUTORIALGUIDETABLE_086; return true; }
+			case 211: // TUTORIALGUIDETABLE_087
+				{ nm = "TUTORIALGUIDETABLE_087"; vl = TUTORIALGUIDETABLE_087; return true; }
+			case 212: // TUTORIALGUIDETABLE_088
+				{ nm = "TUTORIALGUIDETABLE_088"; vl = TUTORIALGUIDETABLE_088; return true; }
+			case 213: // TUTORIALGUIDETABLE_089
+				{ nm = "TUTORIALGUIDETABLE_089"; vl = TUTORIALGUIDETABLE_089; return true; }
+			case 214: // TUTORIALGUIDETABLE_090
+				{ nm = "TUTORIALGUIDETABLE_090"; vl = TUTORIALGUIDETABLE_090; return true; }
+			case 215: // TUTORIALGUIDETABLE_091
+				{ nm = "TUTORIALGUIDETABLE_091"; vl = TUTORIALGUIDETABLE_091; return true; }
+			case 216: // TUTORIALGUIDETABLE_092
+				{ nm = "TUTORIALGUIDETABLE_092"; vl = TUTORIALGUIDETABLE_092; return true; }
+			case 217: // TUTORIALGUIDETABLE_093
+				{ nm = "TUTORIALGUIDETABLE_093"; vl = TUTORIALGUIDETABLE_093; return true; }
+			case 218: // TUTORIALGUIDETABLE_094
+				{ nm = "TUTORIALGUIDETABLE_094"; vl = TUTORIALGUIDETABLE_094; return true; }
+			case 219: // TUTORIALGUIDETABLE_095
+				{ nm = "TUTORIALGUIDETABLE_095"; vl = TUTORIALGUIDETABLE_095; return true; }
+			case 220: // TUTORIALGUIDETABLE_096
+				{ nm = "TUTORIALGUIDETABLE_096"; vl = TUTORIALGUIDETABLE_096; return true; }
+			case 221: // TUTORIALGUIDETABLE_097
+				{ nm = "TUTORIALGUIDETABLE_097"; vl = TUTORIALGUIDETABLE_097; return true; }
+			case 222: // TUTORIALGUIDETABLE_098
+				{ nm = "TUTORIALGUIDETABLE_098"; vl = TUTORIALGUIDETABLE_098; return true; }
+			case 223: // TUTORIALGUIDETABLE_099
+				{ nm = "TUTORIALGUIDETABLE_099"; vl = TUTORIALGUIDETABLE_099; return true; }
+			case 224: // TUTORIALGUIDETABLE_100
+				{ nm = "TUTORIALGUIDETABLE_100"; vl = TUTORIALGUIDETABLE_100; return true; }
+			case 225: // TUTORIALGUIDETABLE_101
+				{ nm = "TUTORIALGUIDETABLE_101"; vl = TUTORIALGUIDETABLE_101; return true; }
+			case 226: // TUTORIALGUIDETABLE_102
+				{ nm = "TUTORIALGUIDETABLE_102"; vl = TUTORIALGUIDETABLE_102; return true; }
+			case 227: // TUTORIALGUIDETABLE_103
+				{ nm = "TUTORIALGUIDETABLE_103"; vl = TUTORIALGUIDETABLE_103; return true; }
+			case 228: // TUTORIALGUIDETABLE_104
+				{ nm = "TUTORIALGUIDETABLE_104"; vl = TUTORIALGUIDETABLE_104; return true; }
+			case 229: // TUTORIALGUIDETABLE_105
+				{ nm = "TUTORIALGUIDETABLE_105"; vl = TUTORIALGUIDETABLE_105; return true; }
+			case 230: // TUTORIALGUIDETABLE_106
+				{ nm = "TUTORIALGUIDETABLE_106"; vl = TUTORIALGUIDETABLE_106; return true; }
+			case 231: // TUTORIALGUIDETABLE_107
+				{ nm = "TUTORIALGUIDETABLE_107"; vl = TUTORIALGUIDETABLE_107; return true; }
+			case 232: // TUTORIALGUIDETABLE_108
+				{ nm = "TUTORIALGUIDETABLE_108"; vl = TUTORIALGUIDETABLE_108; return true; }
+			case 233: // TUTORIALGUIDETABLE_109
+				{ nm = "TUTORIALGUIDETABLE_109"; vl = TUTORIALGUIDETABLE_109; return true; }
+			case 234: // TUTORIALGUIDETABLE_110
+				{ nm = "TUTORIALGUIDETABLE_110"; vl = TUTORIALGUIDETABLE_110; return true; }
+			case 235: // TUTORIALGUIDETABLE_111
+				{ nm = "TUTORIALGUIDETABLE_111"; vl = TUTORIALGUIDETABLE_111; return true; }
+			case 236: // TUTORIALGUIDETABLE_112
+				{ nm = "TUTORIALGUIDETABLE_112"; vl = TUTORIALGUIDETABLE_112; return true; }
+			case 237: // TUTORIALGUIDETABLE_113
+				{ nm = "TUTORIALGUIDETABLE_113"; vl = TUTORIALGUIDETABLE_113; return true; }
+			case 238: // TUTORIALGUIDETABLE_114
+				{ nm = "TUTORIALGUIDETABLE_114"; vl = TUTORIALGUIDETABLE_114; return true; }
+			case 239: // TUTORIALGUIDETABLE_115
+				{ nm = "TUTORIALGUIDETABLE_115"; vl = TUTORIALGUIDETABLE_115; return true; }
+			case 240: // TUTORIALGUIDETABLE_116
+				{ nm = "TUTORIALGUIDETABLE_116"; vl = TUTORIALGUIDETABLE_116; return true; }
+			case 241: // TUTORIALGUIDETABLE_117
+				{ nm = "TUTORIALGUIDETABLE_117"; vl = TUTORIALGUIDETABLE_117; return true; }
+			case 242: // TUTORIALGUIDETABLE_118
+				{ nm = "TUTORIALGUIDETABLE_118"; vl = TUTORIALGUIDETABLE_118; return true; }
+			case 243: // TUTORIALGUIDETABLE_119
+				{ nm = "TUTORIALGUIDETABLE_119"; vl = TUTORIALGUIDETABLE_119; return true; }
+			case 244: // TUTORIALGUIDETABLE_120
+				{ nm = "TUTORIALGUIDETABLE_120"; vl = TUTORIALGUIDETABLE_120; return true; }
+			case 245: // TUTORIALGUIDETABLE_121
+				{ nm = "TUTORIALGUIDETABLE_121"; vl = TUTORIALGUIDETABLE_121; return true; }
+			case 246: // TUTORIALGUIDETABLE_122
+				{ nm = "TUTORIALGUIDETABLE_122"; vl = TUTORIALGUIDETABLE_122; return true; }
+			case 247: // TUTORIALGUIDETABLE_123
+				{ nm = "TUTORIALGUIDETABLE_123"; vl = TUTORIALGUIDETABLE_123; return true; }
+			case 248: // TUTORIALGUIDETABLE_124
+				{ nm = "TUTORIALGUIDETABLE_124"; vl = TUTORIALGUIDETABLE_124; return true; }
+			case 249: // TUTORIALGUIDETABLE_125
+				{ nm = "TUTORIALGUIDETABLE_125"; vl = TUTORIALGUIDETABLE_125; return true; }
+			case 250: // TUTORIALGUIDETABLE_126
+				{ nm = "TUTORIALGUIDETABLE_126"; vl = TUTORIALGUIDETABLE_126; return true; }
+			case 251: // TUTORIALGUIDETABLE_127
+				{ nm = "TUTORIALGUIDETABLE_127"; vl = TUTORIALGUIDETABLE_127; return true; }
+			case 252: // TUTORIALGUIDETABLE_128
+				{ nm = "TUTORIALGUIDETABLE_128"; vl = TUTORIALGUIDETABLE_128; return true; }
+			case 253: // TUTORIALGUIDETABLE_129
+				{ nm = "TUTORIALGUIDETABLE_129"; vl = TUTORIALGUIDETABLE_129; return true; }
+			case 254: // TUTORIALGUIDETABLE_130
+				{ nm = "TUTORIALGUIDETABLE_130"; vl = TUTORIALGUIDETABLE_130; return true; }
+			case 255: // TUTORIALGUIDETABLE_131
+				{ nm = "TUTORIALGUIDETABLE_131"; vl = TUTORIALGUIDETABLE_131; return true; }
+			case 256: // TUTORIALGUIDETABLE_132
+				{ nm = "TUTORIALGUIDETABLE_132"; vl = TUTORIALGUIDETABLE_132; return true; }
+			case 257: // TUTORIALGUIDETABLE_133
+				{ nm = "TUTORIALGUIDETABLE_133"; vl = TUTORIALGUIDETABLE_133; return true; }
+			case 258: // TUTORIALGUIDETABLE_134
+				{ nm = "TUTORIALGUIDETABLE_134"; vl = TUTORIALGUIDETABLE_134; return true; }
+			case 259: // TUTORIALGUIDETABLE_135
+				{ nm = "TUTORIALGUIDETABLE_135"; vl = TUTORIALGUIDETABLE_135; return true; }
+			case 260: // TUTORIALGUIDETABLE_136
+				{ nm = "TUTORIALGUIDETABLE_136"; vl = TUTORIALGUIDETABLE_136; return true; }
+			case 261: // TUTORIALGUIDETABLE_137
+				{ nm = "TUTORIALGUIDETABLE_137"; vl = TUTORIALGUIDETABLE_137; return true; }
+			case 262: // TUTORIALGUIDETABLE_138
+				{ nm = "TUTORIALGUIDETABLE_138"; vl = TUTORIALGUIDETABLE_138; return true; }
+			case 263: // TUTORIALGUIDETABLE_139
+				{ nm = "TUTORIALGUIDETABLE_139"; vl = TUTORIALGUIDETABLE_139; return true; }
+			case 264: // TUTORIALGUIDETABLE_140
+				{ nm = "TUTORIALGUIDETABLE_140"; vl = TUTORIALGUIDETABLE_140; return true; }
+			case 265: // TUTORIALGUIDETABLE_141
+				{ nm = "TUTORIALGUIDETABLE_141"; vl = TUTORIALGUIDETABLE_141; return true; }
+			case 266: // TUTORIALGUIDETABLE_142
+				{ nm = "TUTORIALGUIDETABLE_142"; vl = TUTORIALGUIDETABLE_142; return true; }
+			case 267: // TUTORIALGUIDETABLE_143
+				{ nm = "TUTORIALGUIDETABLE_143"; vl = TUTORIALGUIDETABLE_143; return true; }
+			case 268: // TUTORIALGUIDETABLE_144
+				{ nm = "TUTORIALGUIDETABLE_144"; vl = TUTORIALGUIDETABLE_144; return true; }
+			case 269: // TUTORIALGUIDETABLE_145
+				{ nm = "TUTORIALGUIDETABLE_145"; vl = TUTORIALGUIDETABLE_145; return true; }
+			case 270: // TUTORIALGUIDETABLE_146
+				{ nm = "TUTORIALGUIDETABLE_146"; vl = TUTORIALGUIDETABLE_146; return true; }
+			case 271: // TUTORIALGUIDETABLE_147
+				{ nm = "TUTORIALGUIDETABLE_147"; vl = TUTORIALGUIDETABLE_147; return true; }
+			case 272: // TUTORIALGUIDETABLE_148
+				{ nm = "TUTORIALGUIDETABLE_148"; vl = TUTORIALGUIDETABLE_148; return true; }
+			case 273: // TUTORIALGUIDETABLE_149
+				{ nm = "TUTORIALGUIDETABLE_149"; vl = TUTORIALGUIDETABLE_149; return true; }
+			case 274: // TUTORIALGUIDETABLE_150
+				{ nm = "TUTORIALGUIDETABLE_150"; vl = TUTORIALGUIDETABLE_150; return true; }
+			case 275: // TUTORIALGUIDETABLE_151
+				{ nm = "TUTORIALGUIDETABLE_151"; vl = TUTORIALGUIDETABLE_151; return true; }
+			case 276: // TUTORIALGUIDETABLE_152
+				{ nm = "TUTORIALGUIDETABLE_152"; vl = TUTORIALGUIDETABLE_152; return true; }
+			case 277: // TUTORIALGUIDETABLE_153
+				{ nm = "TUTORIALGUIDETABLE_153"; vl = TUTORIALGUIDETABLE_153; return true; }
+			case 278: // TUTORIALGUIDETABLE_154
+				{ nm = "TUTORIALGUIDETABLE_154"; vl = TUTORIALGUIDETABLE_154; return true; }
+			case 279: // TUTORIALGUIDETABLE_155
+				{ nm = "TUTORIALGUIDETABLE_155"; vl = TUTORIALGUIDETABLE_155; return true; }
+			case 280: // TUTORIALGUIDETABLE_156
+				{ nm = "TUTORIALGUIDETABLE_156"; vl = TUTORIALGUIDETABLE_156; return true; }
+			case 281: // TUTORIALGUIDETABLE_157
+				{ nm = "TUTORIALGUIDETABLE_157"; vl = TUTORIALGUIDETABLE_157; return true; }
+			case 282: // TUTORIALGUIDETABLE_158
+				{ nm = "TUTORIALGUIDETABLE_158"; vl = TUTORIALGUIDETABLE_158; return true; }
+			case 283: // TUTORIALGUIDETABLE_159
+				{ nm = "TUTORIALGUIDETABLE_159"; vl = TUTORIALGUIDETABLE_159; return true; }
+			case 284: // TUTORIALGUIDETABLE_160
+				{ nm = "TUTORIALGUIDETABLE_160"; vl = TUTORIALGUIDETABLE_160; return true; }
+			case 285: // TUTORIALGUIDETABLE_161
+				{ nm = "TUTORIALGUIDETABLE_161"; vl = TUTORIALGUIDETABLE_161; return true; }
+			case 286: // TUTORIALGUIDETABLE_162
+				{ nm = "TUTORIALGUIDETABLE_162"; vl = TUTORIALGUIDETABLE_162; return true; }
+			case 287: // TUTORIALGUIDETABLE_163
+				{ nm = "TUTORIALGUIDETABLE_163"; vl = TUTORIALGUIDETABLE_163; return true; }
+			case 288: // TUTORIALGUIDETABLE_164
+				{ nm = "TUTORIALGUIDETABLE_164"; vl = TUTORIALGUIDETABLE_164; return true; }
+			case 289: // TUTORIALGUIDETABLE_165
+				{ nm = "TUTORIALGUIDETABLE_165"; vl = TUTORIALGUIDETABLE_165; return true; }
+			case 290: // TUTORIALGUIDETABLE_166
+				{ nm = "TUTORIALGUIDETABLE_166"; vl = TUTORIALGUIDETABLE_166; return true; }
+			case 291: // TUTORIALGUIDETABLE_167
+				{ nm = "TUTORIALGUIDETABLE_167"; vl = TUTORIALGUIDETABLE_167; return true; }
+			case 292: // TUTORIALGUIDETABLE_168
+				{ nm = "TUTORIALGUIDETABLE_168"; vl = TUTORIALGUIDETABLE_168; return true; }
+			case 293: // TUTORIALGUIDETABLE_169
+				{ nm = "TUTORIALGUIDETABLE_169"; vl = TUTORIALGUIDETABLE_169; return true; }
+			case 294: // TUTORIALGUIDETABLE_170
+				{ nm = "TUTORIALGUIDETABLE_170"; vl = TUTORIALGUIDETABLE_170; return true; }
+			case 295: // TUTORIALGUIDETABLE_171
+				{ nm = "TUTORIALGUIDETABLE_171"; vl = TUTORIALGUIDETABLE_171; return true; }
+			case 296: // TUTORIALGUIDETABLE_172
+				{ nm = "TUTORIALGUIDETABLE_172"; vl = TUTORIALGUIDETABLE_172; return true; }
+			case 297: // TUTORIALGUIDETABLE_173
+				{ nm = "TUTORIALGUIDETABLE_173"; vl = TUTORIALGUIDETABLE_173; return true; }
+			case 298: // TUTORIALGUIDETABLE_174
+				{ nm = "TUTORIALGUIDETABLE_174"; vl = TUTORIALGUIDETABLE_174; return true; }
+			case 299: // TUTORIALGUIDETABLE_175
+				{ nm = "TUTORIALGUIDETABLE_175"; vl = TUTORIALGUIDETABLE_175; return true; }
+			case 300: // TUTORIALGUIDETABLE_176
+				{ nm = "TUTORIALGUIDETABLE_176"; vl = TUTORIALGUIDETABLE_176; return true; }
+			case 301: // TUTORIALGUIDETABLE_177
+				{ nm = "TUTORIALGUIDETABLE_177"; vl = TUTORIALGUIDETABLE_177; return true; }
+			case 302: // TUTORIALGUIDETABLE_178
+				{ nm = "TUTORIALGUIDETABLE_178"; vl = TUTORIALGUIDETABLE_178; return true; }
+			case 303: // TUTORIALGUIDETABLE_179
+				{ nm = "TUTORIALGUIDETABLE_179"; vl = TUTORIALGUIDETABLE_179; return true; }
+			case 304: // TUTORIALGUIDETABLE_180
+				{ nm = "TUTORIALGUIDETABLE_180"; vl = TUTORIALGUIDETABLE_180; return true; }
+			case 305: // TUTORIALGUIDETABLE_181
+				{ nm = "TUTORIALGUIDETABLE_181"; vl = TUTORIALGUIDETABLE_181; return true; }
+			case 306: // TUTORIALGUIDETABLE_182
+				{ nm = "TUTORIALGUIDETABLE_182"; vl = TUTORIALGUIDETABLE_182; return true; }
+			case 307: // TUTORIALGUIDETABLE_183
+				{ nm = "TUTORIALGUIDETABLE_183"; vl = TUTORIALGUIDETABLE_183; return true; }
+			case 308: // TUTORIALGUIDETABLE_184
+				{ nm = "TUTORIALGUIDETABLE_184"; vl = TUTORIALGUIDETABLE_184; return true; }
+			case 309: // TUTORIALGUIDETABLE_185
+				{ nm = "TUTORIALGUIDETABLE_185"; vl = TUTORIALGUIDETABLE_185; return true; }
+			case 310: // TUTORIALGUIDETABLE_186
+				{ nm = "TUTORIALGUIDETABLE_186"; vl = TUTORIALGUIDETABLE_186; return true; }
+			case 311: // TUTORIALGUIDETABLE_187
+				{ nm = "TUTORIALGUIDETABLE_187"; vl = TUTORIALGUIDETABLE_187; return true; }
+			case 312: // TUTORIALGUIDETABLE_188
+				{ nm = "TUTORIALGUIDETABLE_188"; vl = TUTORIALGUIDETABLE_188; return true; }
+			case 313: // TUTORIALGUIDETABLE_189
+				{ nm = "TUTORIALGUIDETABLE_189"; vl = TUTORIALGUIDETABLE_189; return true; }
+			case 314: // TUTORIALGUIDETABLE_190
+				{ nm = "TUTORIALGUIDETABLE_190"; vl = TUTORIALGUIDETABLE_190; return true; }
+			case 315: // TUTORIALGUIDETABLE_191
+				{ nm = "TUTORIALGUIDETABLE_191"; vl = TUTORIALGUIDETABLE_191; return true; }
+			case 316: // TUTORIALGUIDETABLE_192
+				{ nm = "TUTORIALGUIDETABLE_192"; vl = TUTORIALGUIDETABLE_192; return true; }
+			case 317: // TUTORIALGUIDETABLE_193
+				{ nm = "TUTORIALGUIDETABLE_193"; vl = TUTORIALGUIDETABLE_193; return true; }
+			case 318: // TUTORIALGUIDETABLE_194
+				{ nm = "TUTORIALGUIDETABLE_194"; vl = TUTORIALGUIDETABLE_194; return true; }
+			case 319: // TUTORIALGUIDETABLE_195
+				{ nm = "TUTORIALGUIDETABLE_195"; vl = TUTORIALGUIDETABLE_195; return true; }
+			case 320: // TUTORIALGUIDETABLE_196
+				{ nm = "TUTORIALGUIDETABLE_196"; vl = TUTORIALGUIDETABLE_196; return true; }
+			case 321: // TUTORIALGUIDETABLE_197
+				{ nm = "TUTORIALGUIDETABLE_197"; vl = TUTORIALGUIDETABLE_197; return true; }
+			case 322: // TUTORIALGUIDETABLE_198
+				{ nm = "TUTORIALGUIDETABLE_198"; vl = TUTORIALGUIDETABLE_198; return true; }
+			case 323: // TUTORIALGUIDETABLE_199
+				{ nm = "TUTORIALGUIDETABLE_199"; vl = TUTORIALGUIDETABLE_199; return true; }
+			case 324: // TUTORIALGUIDETABLE_200
+				{ nm = "TUTORIALGUIDETABLE_200"; vl = TUTORIALGUIDETABLE_200; return true; }
+			case 325: // TUTORIALGUIDETABLE_201
+				{ nm = "TUTORIALGUIDETABLE_201"; vl = TUTORIALGUIDETABLE_201; return true; }
+			case 326: // TUTORIALGUIDETABLE_202
+				{ nm = "TUTORIALGUIDETABLE_202"; vl = TUTORIALGUIDETABLE_202; return true; }
+			case 327: // TUTORIALGUIDETABLE_203
+				{ nm = "TUTORIALGUIDETABLE_203"; vl = TUTORIALGUIDETABLE_203; return true; }
+			case 328: // TUTORIALGUIDETABLE_204
+				{ nm = "TUTORIALGUIDETABLE_204"; vl = TUTORIALGUIDETABLE_204; return true; }
+			case 329: // TUTORIALGUIDETABLE_205
+				{ nm = "TUTORIALGUIDETABLE_205"; vl = TUTORIALGUIDETABLE_205; return true; }
+			case 330: // TUTORIALGUIDETABLE_206
+				{ nm = "TUTORIALGUIDETABLE_206"; vl = TUTORIALGUIDETABLE_206; return true; }
+			case 331: // TUTORIALGUIDETABLE_207
+				{ nm = "TUTORIALGUIDETABLE_207"; vl = TUTORIALGUIDETABLE_207; return true; }
+			case 332: // TUTORIALGUIDETABLE_208
+				{ nm = "TUTORIALGUIDETABLE_208"; vl = TUTORIALGUIDETABLE_208; return true; }
+			case 333: // TUTORIALGUIDETABLE_209
+				{ nm = "TUTORIALGUIDETABLE_209"; vl = TUTORIALGUIDETABLE_209; return true; }
+			case 334: // TUTORIALGUIDETABLE_210
+				{ nm = "TUTORIALGUIDETABLE_210"; vl = TUTORIALGUIDETABLE_210; return true; }
+			case 335: // TUTORIALGUIDETABLE_211
+				{ nm = "TUTORIALGUIDETABLE_211"; vl = TUTORIALGUIDETABLE_211; return true; }
+			case 336: // TUTORIALGUIDETABLE_212
+				{ nm = "TUTORIALGUIDETABLE_212"; vl = TUTORIALGUIDETABLE_212; return true; }
+			case 337: // TUTORIALGUIDETABLE_213
+				{ nm = "TUTORIALGUIDETABLE_213"; vl = TUTORIALGUIDETABLE_213; return true; }
+			case 338: // TUTORIALGUIDETABLE_214
+				{ nm = "TUTORIALGUIDETABLE_214"; vl = TUTORIALGUIDETABLE_214; return true; }
+			case 339: // TUTORIALGUIDETABLE_215
+				{ nm = "TUTORIALGUIDETABLE_215"; vl = TUTORIALGUIDETABLE_215; return true; }
+			case 340: // TUTORIALGUIDETABLE_216
+				{ nm = "TUTORIALGUIDETABLE_216"; vl = TUTORIALGUIDETABLE_216; return true; }
+			case 341: // TUTORIALGUIDETABLE_217
+				{ nm = "TUTORIALGUIDETABLE_217"; vl = TUTORIALGUIDETABLE_217; return true; }
+			case 342: // TUTORIALGUIDETABLE_218
+				{ nm = "TUTORIALGUIDETABLE_218"; vl = TUTORIALGUIDETABLE_218; return true; }
+			case 343: // TUTORIALGUIDETABLE_219
+				{ nm = "TUTORIALGUIDETABLE_219"; vl = TUTORIALGUIDETABLE_219; return true; }
+			case 344: // TUTORIALGUIDETABLE_220
+				{ nm = "TUTORIALGUIDETABLE_220"; vl = TUTORIALGUIDETABLE_220; return true; }
+			case 345: // TUTORIALGUIDETABLE_221
+				{ nm = "TUTORIALGUIDETABLE_221"; vl = TUTORIALGUIDETABLE_221; return true; }
+			case 346: // TUTORIALGUIDETABLE_222
+				{ nm = "TUTORIALGUIDETABLE_222"; vl = TUTORIALGUIDETABLE_222; return true; }
+			case 347: // TUTORIALGUIDETABLE_223
+				{ nm = "TUTORIALGUIDETABLE_223"; vl = TUTORIALGUIDETABLE_223; return true; }
+			case 348: // TUTORIALGUIDETABLE_224
+				{ nm = "TUTORIALGUIDETABLE_224"; vl = TUTORIALGUIDETABLE_224; return true; }
+			case 349: // TUTORIALGUIDETABLE_225
+				{ nm = "TUTORIALGUIDETABLE_225"; vl = TUTORIALGUIDETABLE_225; return true; }
+			case 350: // TUTORIALGUIDETABLE_226
+				{ nm = "TUTORIALGUIDETABLE_226"; vl = TUTORIALGUIDETABLE_226; return true; }
+			case 351: // TUTORIALGUIDETABLE_227
+				{ nm = "TUTORIALGUIDETABLE_227"; vl = TUTORIALGUIDETABLE_227; return true; }
+			case 352: // TUTORIALGUIDETABLE_228
+				{ nm = "TUTORIALGUIDETABLE_228"; vl = TUTORIALGUIDETABLE_228; return true; }
+			case 353: // TUTORIALGUIDETABLE_229
+				{ nm = "TUTORIALGUIDETABLE_229"; vl = TUTORIALGUIDETABLE_229; return true; }
+			case 354: // TUTORIALGUIDETABLE_230
+				{ nm = "TUTORIALGUIDETABLE_230"; vl = TUTORIALGUIDETABLE_230; return true; }
+			case 355: // TUTORIALGUIDETABLE_231
+				{ nm = "TUTORIALGUIDETABLE_231"; vl = TUTORIALGUIDETABLE_231; return true; }
+			case 356: // TUTORIALGUIDETABLE_232
+				{ nm = "TUTORIALGUIDETABLE_232"; vl = TUTORIALGUIDETABLE_232; return true; }
+			case 357: // TUTORIALGUIDETABLE_233
+				{ nm = "TUTORIALGUIDETABLE_233"; vl = TUTORIALGUIDETABLE_233; return true; }
+			case 358: // TUTORIALGUIDETABLE_234
+				{ nm = "TUTORIALGUIDETABLE_234"; vl = TUTORIALGUIDETABLE_234; return true; }
+			case 359: // TUTORIALGUIDETABLE_235
+				{ nm = "TUTORIALGUIDETABLE_235"; vl = TUTORIALGUIDETABLE_235; return true; }
+			case 360: // TUTORIALGUIDETABLE_236
+				{ nm = "TUTORIALGUIDETABLE_236"; vl = TUTORIALGUIDETABLE_236; return true; }
+			case 361: // TUTORIALGUIDETABLE_237
+				{ nm = "TUTORIALGUIDETABLE_237"; vl = TUTORIALGUIDETABLE_237; return true; }
+			case 362: // TUTORIALGUIDETABLE_238
+				{ nm = "TUTORIALGUIDETABLE_238"; vl = TUTORIALGUIDETABLE_238; return true; }
+			case 363: // TUTORIALGUIDETABLE_239
+				{ nm = "TUTORIALGUIDETABLE_239"; vl = TUTORIALGUIDETABLE_239; return true; }
+			case 364: // TUTORIALGUIDETABLE_240
+				{ nm = "TUTORIALGUIDETABLE_240"; vl = TUTORIALGUIDETABLE_240; return true; }
+			case 365: // TUTORIALGUIDETABLE_241
+				{ nm = "TUTORIALGUIDETABLE_241"; vl = TUTORIALGUIDETABLE_241; return true; }
+			case 366: // TUTORIALGUIDETABLE_242
+				{ nm = "TUTORIALGUIDETABLE_242"; vl = TUTORIALGUIDETABLE_242; return true; }
+			case 367: // TUTORIALGUIDETABLE_243
+				{ nm = "TUTORIALGUIDETABLE_243"; vl = TUTORIALGUIDETABLE_243; return true; }
+			case 368: // TUTORIALGUIDETABLE_244
+				{ nm = "TUTORIALGUIDETABLE_244"; vl = TUTORIALGUIDETABLE_244; return true; }
+			case 369: // TUTORIALGUIDETABLE_245
+				{ nm = "TUTORIALGUIDETABLE_245"; vl = TUTORIALGUIDETABLE_245; return true; }
+			case 370: // TUTORIALGUIDETABLE_246
+				{ nm = "TUTORIALGUIDETABLE_246"; vl = TUTORIALGUIDETABLE_246; return true; }
+			case 371: // TUTORIALGUIDETABLE_247
+				{ nm = "TUTORIALGUIDETABLE_247"; vl = TUTORIALGUIDETABLE_247; return true; }
+			case 372: // TUTORIALGUIDETABLE_248
+				{ nm = "TUTORIALGUIDETABLE_248"; vl = TUTORIALGUIDETABLE_248; return true; }
+			case 373: // TUTORIALGUIDETABLE_249
+				{ nm = "TUTORIALGUIDETABLE_249"; vl = TUTORIALGUIDETABLE_249; return true; }
+			case 374: // TUTORIALGUIDETABLE_250
+				{ nm = "TUTORIALGUIDETABLE_250"; vl = TUTORIALGUIDETABLE_250; return true; }
+			case 375: // TUTORIALGUIDETABLE_251
+				{ nm = "TUTORIALGUIDETABLE_251"; vl = TUTORIALGUIDETABLE_251; return true; }
+			case 376: // TUTORIALGUIDETABLE_252
+				{ nm = "TUTORIALGUIDETABLE_252"; vl = TUTORIALGUIDETABLE_252; return true; }
+			case 377: // TUTORIALGUIDETABLE_253
+				{ nm = "TUTORIALGUIDETABLE_253"; vl = TUTORIALGUIDETABLE_253; return true; }
+			case 378: // TUTORIALGUIDETABLE_254
+				{ nm = "TUTORIALGUIDETABLE_254"; vl = TUTORIALGUIDETABLE_254; return true; }
+			case 379: // TUTORIALGUIDETABLE_255
+				{ nm = "TUTORIALGUIDETABLE_255"; vl = TUTORIALGUIDETABLE_255; return true; }
+			case 380: // TUTORIALGUIDETABLE_256
+				{ nm = "TUTORIALGUIDETABLE_256"; vl = TUTORIALGUIDETABLE_256; return true; }
+			case 381: // TUTORIALGUIDETABLE_257
+				{ nm = "TUTORIALGUIDETABLE_257"; vl = TUTORIALGUIDETABLE_257; return true; }
+			case 382: // TUTORIALGUIDETABLE_258
+				{ nm = "TUTORIALGUIDETABLE_258"; vl = TUTORIALGUIDETABLE_258; return true; }
+			case 383: // TUTORIALGUIDETABLE_259
+				{ nm = "TUTORIALGUIDETABLE_259"; vl = TUTORIALGUIDETABLE_259; return true; }
+			case 384: // TUTORIALGUIDETABLE_260
+				{ nm = "TUTORIALGUIDETABLE_260"; vl = TUTORIALGUIDETABLE_260; return true; }
+			case 385: // TUTORIALGUIDETABLE_261
+				{ nm = "TUTORIALGUIDETABLE_261"; vl = TUTORIALGUIDETABLE_261; return true; }
+			case 386: // TUTORIALGUIDETABLE_262
+				{ nm = "TUTORIALGUIDETABLE_262"; vl = TUTORIALGUIDETABLE_262; return true; }
+			case 387: // TUTORIALGUIDETABLE_263
+				{ nm = "TUTORIALGUIDETABLE_263"; vl = TUTORIALGUIDETABLE_263; return true; }
+			case 388: // TUTORIALGUIDETABLE_264
+				{ nm = "TUTORIALGUIDETABLE_264"; vl = TUTORIALGUIDETABLE_264; return true; }
+			case 389: // TUTORIALGUIDETABLE_265
+				{ nm = "TUTORIALGUIDETABLE_265"; vl = TUTORIALGUIDETABLE_265; return true; }
+			case 390: // TUTORIALGUIDETABLE_266
+				{ nm = "TUTORIALGUIDETABLE_266"; vl = TUTORIALGUIDETABLE_266; return true; }
+			case 391: // TUTORIALGUIDETABLE_267
+				{ nm = "TUTORIALGUIDETABLE_267"; vl = TUTORIALGUIDETABLE_267; return true; }
+			case 392: // TUTORIALGUIDETABLE_268
+				{ nm = "TUTORIALGUIDETABLE_268"; vl = TUTORIALGUIDETABLE_268; return true; }
+			case 393: // TUTORIALGUIDETABLE_269
+				{ nm = "TUTORIALGUIDETABLE_269"; vl = TUTORIALGUIDETABLE_269; return true; }
+			case 394: // TUTORIALGUIDETABLE_270
+				{ nm = "TUTORIALGUIDETABLE_270"; vl = TUTORIALGUIDETABLE_270; return true; }
+			case 395: // TUTORIALGUIDETABLE_271
+				{ nm = "TUTORIALGUIDETABLE_271"; vl = TUTORIALGUIDETABLE_271; return true; }
+			case 396: // TUTORIALGUIDETABLE_272
+				{ nm = "TUTORIALGUIDETABLE_272"; vl = TUTORIALGUIDETABLE_272; return true; }
+			case 397: // TUTORIALGUIDETABLE_273
+				{ nm = "TUTORIALGUIDETABLE_273"; vl = TUTORIALGUIDETABLE_273; return true; }
+			case 398: // TUTORIALGUIDETABLE_274
+				{ nm = "TUTORIALGUIDETABLE_274"; vl = TUTORIALGUIDETABLE_274; return true; }
+			case 399: // TUTORIALGUIDETABLE_275
+				{ nm = "TUTORIALGUIDETABLE_275"; vl = TUTORIALGUIDETABLE_275; return true; }
+			case 400: // TUTORIALGUIDETABLE_276
+				{ nm = "TUTORIALGUIDETABLE_276"; vl = TUTORIALGUIDETABLE_276; return true; }
+			case 401: // TUTORIALGUIDETABLE_277
+				{ nm = "TUTORIALGUIDETABLE_277"; vl = TUTORIALGUIDETABLE_277; return true; }
+			case 402: // TUTORIALGUIDETABLE_278
+				{ nm = "TUTORIALGUIDETABLE_278"; vl = TUTORIALGUIDETABLE_278; return true; }
+			case 403: // TUTORIALGUIDETABLE_279
+				{ nm = "TUTORIALGUIDETABLE_279"; vl = TUTORIALGUIDETABLE_279; return true; }
+			case 404: // TUTORIALGUIDETABLE_280
+				{ nm = "TUTORIALGUIDETABLE_280"; vl = TUTORIALGUIDETABLE_280; return true; }
+			case 405: // TUTORIALGUIDETABLE_281
+				{ nm = "TUTORIALGUIDETABLE_281"; vl = TUTORIALGUIDETABLE_281; return true; }
+			case 406: // TUTORIALGUIDETABLE_282
+				{ nm = "TUTORIALGUIDETABLE_282"; vl = TUTORIALGUIDETABLE_282; return true; }
+			case 407: // TUTORIALGUIDETABLE_283
+				{ nm = "TUTORIALGUIDETABLE_283"; vl = TUTORIALGUIDETABLE_283; return true; }
+			case 408: // TUTORIALGUIDETABLE_284
+				{ nm = "TUTORIALGUIDETABLE_284"; vl = TUTORIALGUIDETABLE_284; return true; }
+			case 409: // TUTORIALGUIDETABLE_285
+				{ nm = "TUTORIALGUIDETABLE_285"; vl = TUTORIALGUIDETABLE_285; return true; }
+			case 410: // TUTORIALGUIDETABLE_286
+				{ nm = "TUTORIALGUIDETABLE_286"; vl = TUTORIALGUIDETABLE_286; return true; }
+			case 411: // TUTORIALGUIDETABLE_287
+				{ nm = "TUTORIALGUIDETABLE_287"; vl = TUTORIALGUIDETABLE_287; return true; }
+			case 412: // TUTORIALGUIDETABLE_288
+				{ nm = "TUTORIALGUIDETABLE_288"; vl = TUTORIALGUIDETABLE_288; return true; }
+			case 413: // TUTORIALGUIDETABLE_289
+				{ nm = "TUTORIALGUIDETABLE_289"; vl = TUTORIALGUIDETABLE_289; return true; }
+			case 414: // TUTORIALGUIDETABLE_290
+				{ nm = "TUTORIALGUIDETABLE_290"; vl = TUTORIALGUIDETABLE_290; return true; }
+			case 415: // TUTORIALGUIDETABLE_291
+				{ nm = "TUTORIALGUIDETABLE_291"; vl = TUTORIALGUIDETABLE_291; return true; }
+			case 416: // TUTORIALGUIDETABLE_292
+				{ nm = "TUTORIALGUIDETABLE_292"; vl = TUTORIALGUIDETABLE_292; return true; }
+			case 417: // TUTORIALGUIDETABLE_293
+				{ nm = "TUTORIALGUIDETABLE_293"; vl = TUTORIALGUIDETABLE_293; return true; }
+			case 418: // TUTORIALGUIDETABLE_294
+				{ nm = "TUTORIALGUIDETABLE_294"; vl = TUTORIALGUIDETABLE_294; return true; }
+			case 419: // TUTORIALGUIDETABLE_295
+				{ nm = "TUTORIALGUIDETABLE_295"; vl = TUTORIALGUIDETABLE_295; return true; }
+			case 420: // TUTORIALGUIDETABLE_296
+				{ nm = "TUTORIALGUIDETABLE_296"; vl = TUTORIALGUIDETABLE_296; return true; }
+			case 421: // TUTORIALGUIDETABLE_297
+				{ nm = "TUTORIALGUIDETABLE_297"; vl = TUTORIALGUIDETABLE_297; return true; }
+			case 422: // TUTORIALGUIDETABLE_298
+				{ nm = "TUTORIALGUIDETABLE_298"; vl = TUTORIALGUIDETABLE_298; return true; }
+			case 423: // TUTORIALGUIDETABLE_299
+				{ nm = "TUTORIALGUIDETABLE_299"; vl = TUTORIALGUIDETABLE_299; return true; }
+			case 424: // TUTORIALGUIDETABLE_300
+				{ nm = "TUTORIALGUIDETABLE_300"; vl = TUTORIALGUIDETABLE_300; return true; }
+			case 425: // TUTORIALGUIDETABLE_301
+				{ nm = "TUTORIALGUIDETABLE_301"; vl = TUTORIALGUIDETABLE_301; return true; }
+			case 426: // TUTORIALGUIDETABLE_302
+				{ nm = "TUTORIALGUIDETABLE_302"; vl = TUTORIALGUIDETABLE_302; return true; }
+			case 427: // TUTORIALGUIDETABLE_303
+				{ nm = "TUTORIALGUIDETABLE_303"; vl = TUTORIALGUIDETABLE_303; return true; }
+			case 428: // TUTORIALGUIDETABLE_304
+				{ nm = "TUTORIALGUIDETABLE_304"; vl = TUTORIALGUIDETABLE_304; return true; }
+			case 429: // TUTORIALGUIDETABLE_305
+				{ nm = "TUTORIALGUIDETABLE_305"; vl = TUTORIALGUIDETABLE_305; return true; }
+			case 430: // TUTORIALGUIDETABLE_306
+				{ nm = "TUTORIALGUIDETABLE_306"; vl = TUTORIALGUIDETABLE_306; return true; }
+			case 431: // TUTORIALGUIDETABLE_307
+				{ nm = "TUTORIALGUIDETABLE_307"; vl = TUTORIALGUIDETABLE_307; return true; }
+			case 432: // TUTORIALGUIDETABLE_308
+				{ nm = "TUTORIALGUIDETABLE_308"; vl = TUTORIALGUIDETABLE_308; return true; }
+			case 433: // TUTORIALGUIDETABLE_309
+				{ nm = "TUTORIALGUIDETABLE_309"; vl = TUTORIALGUIDETABLE_309; return true; }
+			case 434: // TUTORIALGUIDETABLE_310
+				{ nm = "TUTORIALGUIDETABLE_310"; vl = TUTORIALGUIDETABLE_310; return true; }
+			case 435: // TUTORIALGUIDETABLE_311
+				{ nm = "TUTORIALGUIDETABLE_311"; vl = TUTORIALGUIDETABLE_311; return true; }
+			case 436: // TUTORIALGUIDETABLE_312
+				{ nm = "TUTORIALGUIDETABLE_312"; vl = TUTORIALGUIDETABLE_312; return true; }
+			case 437: // TUTORIALGUIDETABLE_313
+				{ nm = "TUTORIALGUIDETABLE_313"; vl = TUTORIALGUIDETABLE_313; return true; }
+			case 438: // TUTORIALGUIDETABLE_314
+				{ nm = "TUTORIALGUIDETABLE_314"; vl = TUTORIALGUIDETABLE_314; return true; }
+			case 439: // TUTORIALGUIDETABLE_315
+				{ nm = "TUTORIALGUIDETABLE_315"; vl = TUTORIALGUIDETABLE_315; return true; }
+			case 440: // TUTORIALGUIDETABLE_316
+				{ nm = "TUTORIALGUIDETABLE_316"; vl = TUTORIALGUIDETABLE_316; return true; }
+			case 441: // TUTORIALGUIDETABLE_317
+				{ nm = "TUTORIALGUIDETABLE_317"; vl = TUTORIALGUIDETABLE_317; return true; }
+			case 442: // TUTORIALGUIDETABLE_318
+				{ nm = "TUTORIALGUIDETABLE_318"; vl = TUTORIALGUIDETABLE_318; return true; }
+			case 443: // TUTORIALGUIDETABLE_319
+				{ nm = "TUTORIALGUIDETABLE_319"; vl = TUTORIALGUIDETABLE_319; return true; }
+			case 444: // TUTORIALGUIDETABLE_320
+				{ nm = "TUTORIALGUIDETABLE_320"; vl = TUTORIALGUIDETABLE_320; return true; }
+			case 445: // TUTORIALGUIDETABLE_321
+				{ nm = "TUTORIALGUIDETABLE_321"; vl = TUTORIALGUIDETABLE_321; return true; }
+			case 446: // TUTORIALGUIDETABLE_322
+				{ nm = "TUTORIALGUIDETABLE_322"; vl = TUTORIALGUIDETABLE_322; return true; }
+			case 447: // TUTORIALGUIDETABLE_323
+				{ nm = "TUTORIALGUIDETABLE_323"; vl = TUTORIALGUIDETABLE_323; return true; }
+			case 448: // TUTORIALGUIDETABLE_324
+				{ nm = "TUTORIALGUIDETABLE_324"; vl = TUTORIALGUIDETABLE_324; return true; }
+			case 449: // TUTORIALGUIDETABLE_325
+				{ nm = "TUTORIALGUIDETABLE_325"; vl = TUTORIALGUIDETABLE_325; return true; }
+			case 450: // TUTORIALGUIDETABLE_326
+				{ nm = "TUTORIALGUIDETABLE_326"; vl = TUTORIALGUIDETABLE_326; return true; }
+			case 451: // TUTORIALGUIDETABLE_327
+				{ nm = "TUTORIALGUIDETABLE_327"; vl = TUTORIALGUIDETABLE_327; return true; }
+			case 452: // TUTORIALGUIDETABLE_328
+				{ nm = "TUTORIALGUIDETABLE_328"; vl = TUTORIALGUIDETABLE_328; return true; }
+			case 453: // TUTORIALGUIDETABLE_329
+				{ nm = "TUTORIALGUIDETABLE_329"; vl = TUTORIALGUIDETABLE_329; return true; }
+			case 454: // TUTORIALGUIDETABLE_330
+				{ nm = "TUTORIALGUIDETABLE_330"; vl = TUTORIALGUIDETABLE_330; return true; }
+			case 455: // TUTORIALGUIDETABLE_331
+				{ nm = "TUTORIALGUIDETABLE_331"; vl = TUTORIALGUIDETABLE_331; return true; }
+			case 456: // TUTORIALGUIDETABLE_332
+				{ nm = "TUTORIALGUIDETABLE_332"; vl = TUTORIALGUIDETABLE_332; return true; }
+			case 457: // TUTORIALGUIDETABLE_333
+				{ nm = "TUTORIALGUIDETABLE_333"; vl = TUTORIALGUIDETABLE_333; return true; }
+			case 458: // TUTORIALGUIDETABLE_334
+				{ nm = "TUTORIALGUIDETABLE_334"; vl = TUTORIALGUIDETABLE_334; return true; }
+			case 459: // TUTORIALGUIDETABLE_335
+				{ nm = "TUTORIALGUIDETABLE_335"; vl = TUTORIALGUIDETABLE_335; return true; }
+			case 460: // TUTORIALGUIDETABLE_336
+				{ nm = "TUTORIALGUIDETABLE_336"; vl = TUTORIALGUIDETABLE_336; return true; }
+			case 461: // TUTORIALGUIDETABLE_337
+				{ nm = "TUTORIALGUIDETABLE_337"; vl = TUTORIALGUIDETABLE_337; return true; }
+			case 462: // TUTORIALGUIDETABLE_338
+				{ nm = "TUTORIALGUIDETABLE_338"; vl = TUTORIALGUIDETABLE_338; return true; }
+			case 463: // TUTORIALGUIDETABLE_339
+				{ nm = "TUTORIALGUIDETABLE_339"; vl = TUTORIALGUIDETABLE_339; return true; }
+			case 464: // TUTORIALGUIDETABLE_340
+				{ nm = "TUTORIALGUIDETABLE_340"; vl = TUTORIALGUIDETABLE_340; return true; }
+			case 465: // TUTORIALGUIDETABLE_341
+				{ nm = "TUTORIALGUIDETABLE_341"; vl = TUTORIALGUIDETABLE_341; return true; }
+			case 466: // TUTORIALGUIDETABLE_342
+				{ nm = "TUTORIALGUIDETABLE_342"; vl = TUTORIALGUIDETABLE_342; return true; }
+			case 467: // TUTORIALGUIDETABLE_343
+				{ nm = "TUTORIALGUIDETABLE_343"; vl = TUTORIALGUIDETABLE_343; return true; }
+			case 468: // TUTORIALGUIDETABLE_344
+				{ nm = "TUTORIALGUIDETABLE_344"; vl = TUTORIALGUIDETABLE_344; return true; }
+			case 469: // TUTORIALGUIDETABLE_345
+				{ nm = "TUTORIALGUIDETABLE_345"; vl = TUTORIALGUIDETABLE_345; return true; }
+			case 470: // TUTORIALGUIDETABLE_346
+				{ nm = "TUTORIALGUIDETABLE_346"; vl = TUTORIALGUIDETABLE_346; return true; }
+			case 471: // TUTORIALGUIDETABLE_347
+				{ nm = "TUTORIALGUIDETABLE_347"; vl = TUTORIALGUIDETABLE_347; return true; }
+			case 472: // TUTORIALGUIDETABLE_348
+				{ nm = "TUTORIALGUIDETABLE_348"; vl = TUTORIALGUIDETABLE_348; return true; }
+			case 473: // TUTORIALGUIDETABLE_349
+				{ nm = "TUTORIALGUIDETABLE_349"; vl = TUTORIALGUIDETABLE_349; return true; }
+			case 474: // TUTORIALGUIDETABLE_350
+				{ nm = "TUTORIALGUIDETABLE_350"; vl = TUTORIALGUIDETABLE_350; return true; }
+			case 475: // TUTORIALGUIDETABLE_351
+				{ nm = "TUTORIALGUIDETABLE_351"; vl = TUTORIALGUIDETABLE_351; return true; }
+			case 476: // TUTORIALGUIDETABLE_352
+				{ nm = "TUTORIALGUIDETABLE_352"; vl = TUTORIALGUIDETABLE_352; return true; }
+			case 477: // TUTORIALGUIDETABLE_353
+				{ nm = "TUTORIALGUIDETABLE_353"; vl = TUTORIALGUIDETABLE_353; return true; }
+			case 478: // TUTORIALGUIDETABLE_354
+				{ nm = "TUTORIALGUIDETABLE_354"; vl = TUTORIALGUIDETABLE_354; return true; }
+			case 479: // TUTORIALGUIDETABLE_355
+				{ nm = "TUTORIALGUIDETABLE_355"; vl = TUTORIALGUIDETABLE_355; return true; }
+			case 480: // TUTORIALGUIDETABLE_356
+				{ nm = "TUTORIALGUIDETABLE_356"; vl = TUTORIALGUIDETABLE_356; return true; }
+			case 481: // TUTORIALGUIDETABLE_357
+				{ nm = "TUTORIALGUIDETABLE_357"; vl = TUTORIALGUIDETABLE_357; return true; }
+			case 482: // TUTORIALGUIDETABLE_358
+				{ nm = "TUTORIALGUIDETABLE_358"; vl = TUTORIALGUIDETABLE_358; return true; }
+			case 483: // TUTORIALGUIDETABLE_359
+				{ nm = "TUTORIALGUIDETABLE_359"; vl = TUTORIALGUIDETABLE_359; return true; }
+			case 484: // TUTORIALGUIDETABLE_360
+				{ nm = "TUTORIALGUIDETABLE_360"; vl = TUTORIALGUIDETABLE_360; return true; }
+			case 485: // TUTORIALGUIDETABLE_361
+				{ nm = "TUTORIALGUIDETABLE_361"; vl = TUTORIALGUIDETABLE_361; return true; }
+			case 486: // TUTORIALGUIDETABLE_362
+				{ nm = "TUTORIALGUIDETABLE_362"; vl = TUTORIALGUIDETABLE_362; return true; }
+			case 487: // TUTORIALGUIDETABLE_363
+				{ nm = "TUTORIALGUIDETABLE_363"; vl = TUTORIALGUIDETABLE_363; return true; }
+			case 488: // TUTORIALGUIDETABLE_364
+				{ nm = "TUTORIALGUIDETABLE_364"; vl = TUTORIALGUIDETABLE_364; return true; }
+			case 489: // TUTORIALGUIDETABLE_365
+				{ nm = "TUTORIALGUIDETABLE_365"; vl = TUTORIALGUIDETABLE_365; return true; }
+			case 490: // TUTORIALGUIDETABLE_366
+				{ nm = "TUTORIALGUIDETABLE_366"; vl = TUTORIALGUIDETABLE_366; return true; }
+			case 491: // TUTORIALGUIDETABLE_367
+				{ nm = "TUTORIALGUIDETABLE_367"; vl = TUTORIALGUIDETABLE_367; return true; }
+			case 492: // TUTORIALGUIDETABLE_368
+				{ nm = "TUTORIALGUIDETABLE_368"; vl = TUTORIALGUIDETABLE_368; return true; }
+			case 493: // TUTORIALGUIDETABLE_369
+				{ nm = "TUTORIALGUIDETABLE_369"; vl = TUTORIALGUIDETABLE_369; return true; }
+			case 494: // TUTORIALGUIDETABLE_370
+				{ nm = "TUTORIALGUIDETABLE_370"; vl = TUTORIALGUIDETABLE_370; return true; }
+			case 495: // TUTORIALGUIDETABLE_371
+				{ nm = "TUTORIALGUIDETABLE_371"; vl = TUTORIALGUIDETABLE_371; return true; }
+			case 496: // TUTORIALGUIDETABLE_372
+				{ nm = "TUTORIALGUIDETABLE_372"; vl = TUTORIALGUIDETABLE_372; return true; }
+			case 497: // TUTORIALGUIDETABLE_373
+				{ nm = "TUTORIALGUIDETABLE_373"; vl = TUTORIALGUIDETABLE_373; return true; }
+			case 498: // TUTORIALGUIDETABLE_374
+				{ nm = "TUTORIALGUIDETABLE_374"; vl = TUTORIALGUIDETABLE_374; return true; }
+			case 499: // TUTORIALGUIDETABLE_375
+				{ nm = "TUTORIALGUIDETABLE_375"; vl = TUTORIALGUIDETABLE_375; return true; }
+			case 500: // TUTORIALGUIDETABLE_376
+				{ nm = "TUTORIALGUIDETABLE_376"; vl = TUTORIALGUIDETABLE_376; return true; }
+			case 501: // TUTORIALGUIDETABLE_377
+				{ nm = "TUTORIALGUIDETABLE_377"; vl = TUTORIALGUIDETABLE_377; return true; }
+			case 502: // TUTORIALGUIDETABLE_378
+				{ nm = "TUTORIALGUIDETABLE_378"; vl = TUTORIALGUIDETABLE_378; return true; }
+			case 503: // TUTORIALGUIDETABLE_379
+				{ nm = "TUTORIALGUIDETABLE_379"; vl = TUTORIALGUIDETABLE_379; return true; }
+			case 504: // TUTORIALGUIDETABLE_380
+				{ nm = "TUTORIALGUIDETABLE_380"; vl = TUTORIALGUIDETABLE_380; return true; }
+			case 505: // TUTORIALGUIDETABLE_381
+				{ nm = "TUTORIALGUIDETABLE_381"; vl = TUTORIALGUIDETABLE_381; return true; }
+			case 506: // TUTORIALGUIDETABLE_382
+				{ nm = "TUTORIALGUIDETABLE_382"; vl = TUTORIALGUIDETABLE_382; return true; }
+			case 507: // TUTORIALGUIDETABLE_383
+				{ nm = "TUTORIALGUIDETABLE_383"; vl = TUTORIALGUIDETABLE_383; return true; }
+			case 508: // TUTORIALGUIDETABLE_384
+				{ nm = "TUTORIALGUIDETABLE_384"; vl = TUTORIALGUIDETABLE_384; return true; }
+			case 509: // TUTORIALGUIDETABLE_385
+				{ nm = "TUTORIALGUIDETABLE_385"; vl = TUTORIALGUIDETABLE_385; return true; }
+			case 510: // TUTORIALGUIDETABLE_386
+				{ nm = "TUTORIALGUIDETABLE_386"; vl = TUTORIALGUIDETABLE_386; return true; }
+			case 511: // TUTORIALGUIDETABLE_387
+				{ nm = "TUTORIALGUIDETABLE_387"; vl = TUTORIALGUIDETABLE_387; return true; }
+			case 512: // TUTORIALGUIDETABLE_388
+				{ nm = "TUTORIALGUIDETABLE_388"; vl = TUTORIALGUIDETABLE_388; return true; }
+			case 513: // TUTORIALGUIDETABLE_389
+				{ nm = "TUTORIALGUIDETABLE_389"; vl = TUTORIALGUIDETABLE_389; return true; }
+			case 514: // TUTORIALGUIDETABLE_390
+				{ nm = "TUTORIALGUIDETABLE_390"; vl = TUTORIALGUIDETABLE_390; return true; }
+			case 515: // TUTORIALGUIDETABLE_391
+				{ nm = "TUTORIALGUIDETABLE_391"; vl = TUTORIALGUIDETABLE_391; return true; }
+			case 516: // TUTORIALGUIDETABLE_392
+				{ nm = "TUTORIALGUIDETABLE_392"; vl = TUTORIALGUIDETABLE_392; return true; }
+			case 517: // TUTORIALGUIDETABLE_393
+				{ nm = "TUTORIALGUIDETABLE_393"; vl = TUTORIALGUIDETABLE_393; return true; }
+			case 518: // TUTORIALGUIDETABLE_394
+				{ nm = "TUTORIALGUIDETABLE_394"; vl = TUTORIALGUIDETABLE_394; return true; }
+			case 519: // TUTORIALGUIDETABLE_395
+				{ nm = "TUTORIALGUIDETABLE_395"; vl = TUTORIALGUIDETABLE_395; return true; }
+			case 520: // TUTORIALGUIDETABLE_396
+				{ nm = "TUTORIALGUIDETABLE_396"; vl = TUTORIALGUIDETABLE_396; return true; }
+			case 521: // TUTORIALGUIDETABLE_397
+				{ nm = "TUTORIALGUIDETABLE_397"; vl = TUTORIALGUIDETABLE_397; return true; }
+			case 522: // TUTORIALGUIDETABLE_398
+				{ nm = "TUTORIALGUIDETABLE_398"; vl = TUTORIALGUIDETABLE_398; return true; }
+			case 523: // TUTORIALGUIDETABLE_399
+				{ nm = "TUTORIALGUIDETABLE_399"; vl = TUTORIALGUIDETABLE_399; return true; }
+			case 524: // TUTORIALGUIDETABLE_400
+				{ nm = "TUTORIALGUIDETABLE_400"; vl = TUTORIALGUIDETABLE_400; return true; }
+			case 525: // TUTORIALGUIDETABLE_401
+				{ nm = "TUTORIALGUIDETABLE_401"; vl = TUTORIALGUIDETABLE_401; return true; }
+			case 526: // TUTORIALGUIDETABLE_402
+				{ nm = "TUTORIALGUIDETABLE_402"; vl = TUTORIALGUIDETABLE_402; return true; }
+			case 527: // TUTORIALGUIDETABLE_403
+				{ nm = "TUTORIALGUIDETABLE_403"; vl = TUTORIALGUIDETABLE_403; return true; }
+			case 528: // TUTORIALGUIDETABLE_404
+				{ nm = "TUTORIALGUIDETABLE_404"; vl = TUTORIALGUIDETABLE_404; return true; }
+			case 529: // TUTORIALGUIDETABLE_405
+				{ nm = "TUTORIALGUIDETABLE_405"; vl = TUTORIALGUIDETABLE_405; return true; }
+			case 530: // TUTORIALGUIDETABLE_406
+				{ nm = "TUTORIALGUIDETABLE_406"; vl = TUTORIALGUIDETABLE_406; return true; }
+			case 531: // TUTORIALGUIDETABLE_407
+				{ nm = "TUTORIALGUIDETABLE_407"; vl = TUTORIALGUIDETABLE_407; return true; }
+			case 532: // TUTORIALGUIDETABLE_408
+				{ nm = "TUTORIALGUIDETABLE_408"; vl = TUTORIALGUIDETABLE_408; return true; }
+			case 533: // TUTORIALGUIDETABLE_409
+				{ nm = "TUTORIALGUIDETABLE_409"; vl = TUTORIALGUIDETABLE_409; return true; }
+			case 534: // TUTORIALGUIDETABLE_410
+				{ nm = "TUTORIALGUIDETABLE_410"; vl = TUTORIALGUIDETABLE_410; return true; }
+			case 535: // TUTORIALGUIDETABLE_411
+				{ nm = "TUTORIALGUIDETABLE_411"; vl = TUTORIALGUIDETABLE_411; return true; }
+			case 536: // TUTORIALGUIDETABLE_412
+				{ nm = "TUTORIALGUIDETABLE_412"; vl = TUTORIALGUIDETABLE_412; return true; }
+			case 537: // TUTORIALGUIDETABLE_413
+				{ nm = "TUTORIALGUIDETABLE_413"; vl = TUTORIALGUIDETABLE_413; return true; }
+			case 538: // TUTORIALGUIDETABLE_414
+				{ nm = "TUTORIALGUIDETABLE_414"; vl = TUTORIALGUIDETABLE_414; return true; }
+			case 539: // TUTORIALGUIDETABLE_415
+				{ nm = "TUTORIALGUIDETABLE_415"; vl = TUTORIALGUIDETABLE_415; return true; }
+			case 540: // TUTORIALGUIDETABLE_416
+				{ nm = "TUTORIALGUIDETABLE_416"; vl = TUTORIALGUIDETABLE_416; return true; }
+			case 541: // TUTORIALGUIDETABLE_417
+				{ nm = "TUTORIALGUIDETABLE_417"; vl = TUTORIALGUIDETABLE_417; return true; }
+			case 542: // TUTORIALGUIDETABLE_418
+				{ nm = "TUTORIALGUIDETABLE_418"; vl = TUTORIALGUIDETABLE_418; return true; }
+			case 543: // TUTORIALGUIDETABLE_419
+				{ nm = "TUTORIALGUIDETABLE_419"; vl = TUTORIALGUIDETABLE_419; return true; }
+			case 544: // TUTORIALGUIDETABLE_420
+				{ nm = "TUTORIALGUIDETABLE_420"; vl = TUTORIALGUIDETABLE_420; return true; }
+			case 545: // TUTORIALGUIDETABLE_421
+				{ nm = "TUTORIALGUIDETABLE_421"; vl = TUTORIALGUIDETABLE_421; return true; }
+			case 546: // TUTORIALGUIDETABLE_422
+				{ nm = "TUTORIALGUIDETABLE_422"; vl = TUTORIALGUIDETABLE_422; return true; }
+			case 547: // TUTORIALGUIDETABLE_423
+				{ nm = "TUTORIALGUIDETABLE_423"; vl = TUTORIALGUIDETABLE_423; return true; }
+			case 548: // TUTORIALGUIDETABLE_424
+				{ nm = "TUTORIALGUIDETABLE_424"; vl = TUTORIALGUIDETABLE_424; return true; }
+			case 549: // TUTORIALGUIDETABLE_425
+				{ nm = "TUTORIALGUIDETABLE_425"; vl = TUTORIALGUIDETABLE_425; return true; }
+			case 550: // TUTORIALGUIDETABLE_426
+				{ nm = "TUTORIALGUIDETABLE_426"; vl = TUTORIALGUIDETABLE_426; return true; }
+			case 551: // TUTORIALGUIDETABLE_427
+				{ nm = "TUTORIALGUIDETABLE_427"; vl = TUTORIALGUIDETABLE_427; return true; }
+			case 552: // TUTORIALGUIDETABLE_428
+				{ nm = "TUTORIALGUIDETABLE_428"; vl = TUTORIALGUIDETABLE_428; return true; }
+			case 553: // TUTORIALGUIDETABLE_429
+				{ nm = "TUTORIALGUIDETABLE_429"; vl = TUTORIALGUIDETABLE_429; return true; }
+			case 554: // TUTORIALGUIDETABLE_430
+				{ nm = "TUTORIALGUIDETABLE_430"; vl = TUTORIALGUIDETABLE_430; return true; }
+			case 555: // TUTORIALGUIDETABLE_431
+				{ nm = "TUTORIALGUIDETABLE_431"; vl = TUTORIALGUIDETABLE_431; return true; }
+			case 556: // TUTORIALGUIDETABLE_432
+				{ nm = "TUTORIALGUIDETABLE_432"; vl = TUTORIALGUIDETABLE_432; return true; }
+			case 557: // TUTORIALGUIDETABLE_433
+				{ nm = "TUTORIALGUIDETABLE_433"; vl = TUTORIALGUIDETABLE_433; return true; }
+			case 558: // TUTORIALGUIDETABLE_434
+				{ nm = "TUTORIALGUIDETABLE_434"; vl = TUTORIALGUIDETABLE_434; return true; }
+			case 559: // TUTORIALGUIDETABLE_435
+				{ nm = "TUTORIALGUIDETABLE_435"; vl = TUTORIALGUIDETABLE_435; return true; }
+			case 560: // TUTORIALGUIDETABLE_436
+				{ nm = "TUTORIALGUIDETABLE_436"; vl = TUTORIALGUIDETABLE_436; return true; }
+			case 561: // TUTORIALGUIDETABLE_437
+				{ nm = "TUTORIALGUIDETABLE_437"; vl = TUTORIALGUIDETABLE_437; return true; }
+			case 562: // TUTORIALGUIDETABLE_438
+				{ nm = "TUTORIALGUIDETABLE_438"; vl = TUTORIALGUIDETABLE_438; return true; }
+			case 563: // TUTORIALGUIDETABLE_439
+				{ nm = "TUTORIALGUIDETABLE_439"; vl = TUTORIALGUIDETABLE_439; return true; }
+			case 564: // TUTORIALGUIDETABLE_440
+				{ nm = "TUTORIALGUIDETABLE_440"; vl = TUTORIALGUIDETABLE_440; return true; }
+			case 565: // TUTORIALGUIDETABLE_441
+				{ nm = "TUTORIALGUIDETABLE_441"; vl = TUTORIALGUIDETABLE_441; return true; }
+			case 566: // TUTORIALGUIDETABLE_442
+				{ nm = "TUTORIALGUIDETABLE_442"; vl = TUTORIALGUIDETABLE_442; return true; }
+			case 567: // TUTORIALGUIDETABLE_443
+				{ nm = "TUTORIALGUIDETABLE_443"; vl = TUTORIALGUIDETABLE_443; return true; }
+			case 568: // TUTORIALGUIDETABLE_444
+				{ nm = "TUTORIALGUIDETABLE_444"; vl = TUTORIALGUIDETABLE_444; return true; }
+			case 569: // TUTORIALGUIDETABLE_445
+				{ nm = "TUTORIALGUIDETABLE_445"; vl = TUTORIALGUIDETABLE_445; return true; }
+			case 570: // TUTORIALGUIDETABLE_446
+				{ nm = "TUTORIALGUIDETABLE_446"; vl = TUTORIALGUIDETABLE_446; return true; }
+			case 571: // TUTORIALGUIDETABLE_447
+				{ nm = "TUTORIALGUIDETABLE_447"; vl = TUTORIALGUIDETABLE_447; return true; }
+			case 572: // TUTORIALGUIDETABLE_448
+				{ nm = "TUTORIALGUIDETABLE_448"; vl = TUTORIALGUIDETABLE_448; return true; }
+			// MAX is the last kind that returns true, and it is returned like any other entry. The
+			// value stored in MAX is not shown here, so do not assume it matches 573 or the number
+			// of entries. A loop that reads kinds upward until the method returns false will
+			// include this entry.
+			case 573: // MAX
+				{ nm = "MAX"; vl = MAX; return true; }
+			}
+	
+			// Any kind outside 0 to 573 ends up here, including negative numbers. C# requires out
+			// parameters to be set on every path, so nm and vl get placeholder values before the
+			// method returns.
+			nm = string.Empty;
+			// vl holds a boxed int 0, not null, even though the method failed. Callers must check
+			// the bool result and must not treat vl as an entry value.
+			vl = default(int);
+	
+			// false is returned only for kinds that no case matches. Every listed kind returns
+			// true, so this result means "no such index" and says nothing about the data.
+			return false;
+		}
+	}
+}
