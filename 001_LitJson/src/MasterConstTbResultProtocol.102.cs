@@ -1,5 +1,4 @@
 using System;
-using TDAG.ProtocolEnum;
 
 /// <summary>
 /// 定数マスタ

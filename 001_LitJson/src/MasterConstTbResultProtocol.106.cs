@@ -1,4 +1,3 @@
-using msgpack;
 
 public partial class MasterConstTbResultProtocol : BaseResultProtocol {
     public partial class MASTER_ConstMonsterPartyTable_a : MasterConstTbResultProtocol.MASTER_base {

@@ -1,4 +1,3 @@
-using TTTMessage;
 
 
 /// <summary>

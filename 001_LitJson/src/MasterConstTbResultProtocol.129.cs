@@ -1,5 +1,3 @@
-using Wizard;
-using Master;
 
 #region [Result_Master]
 public partial class MasterConstTbResultProtocol : BaseResultProtocol {

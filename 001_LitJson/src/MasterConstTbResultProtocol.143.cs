@@ -1,5 +1,4 @@
 using UnityEngine;
-using HTTP;
 public partial class MasterConstTbResultProtocol : BaseResultProtocol
 {
 	public partial class MASTER_ConstStringDownloadTable_a : MASTER_base

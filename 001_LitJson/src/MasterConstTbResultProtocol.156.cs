@@ -1,4 +1,3 @@
-using PacketProtocols;
 
 public partial class MasterConstTbResultProtocol : BaseResultProtocol
 {

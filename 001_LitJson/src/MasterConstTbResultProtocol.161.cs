@@ -1,4 +1,3 @@
-using MasterDataTable;
 
 /// <summary>
 /// マスターデータで使っているクラスを集めたもの

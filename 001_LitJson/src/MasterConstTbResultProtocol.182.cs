@@ -1,6 +1,4 @@
 using UnityEngine;
-using ModelNetAPI;
-using ModelNet.MasterConst;
 
 // マスタ定数テーブルのリクエスト応答
 public partial class MasterConstTbResultProtocol : BaseResultProtocol

@@ -976,6 +976,13 @@ public partial class MasterConstTbResultProtocol : BaseResultProtocol
         public String table_name { get; set; }
     }
     /// <summary>
+    /// The response header; result holds the eProtocolResult code of the response.
+    /// </summary>
+    public class HEADER
+    {
+        public Int32 result;
+    }
+    /// <summary>
     /// Describes one chunk of table data: its kind, the table name and a record count. These are
     /// public fields rather than properties, unlike BODY, which matters for serializers that only
     /// bind to one of the two.

@@ -1,4 +1,3 @@
-using CallbackDefs;
 
 public partial class MasterConstTbResultProtocol : BaseResultProtocol
 {

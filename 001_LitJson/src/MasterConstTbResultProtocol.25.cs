@@ -1,4 +1,3 @@
-using KMagic;
 using System.Xml.Serialization;
 public partial class MasterConstTbResultProtocol : BaseResultProtocol
 {

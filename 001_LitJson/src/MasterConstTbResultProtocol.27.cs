@@ -2,7 +2,6 @@
 
 
 using UnityEngine;
-using GS.ASIN;
 
 /// <summary>
 /// リザルトプロトコルクラス

@@ -1,6 +1,3 @@
-using MessagePack;
-using MessagePack.Formatters;
-using MessagePack.Resolvers;
 
 public partial class MasterConstTbResultProtocol : BaseResultProtocol
 {

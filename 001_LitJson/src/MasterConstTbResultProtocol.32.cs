@@ -1,8 +1,4 @@
 using UnityEngine;
-using Gluon.Common.GameDefine;
-using Gluon.Common.Protocols;
-using Gluon.Common.Protocols.ExtendTypes;
-using Gluon.Common.MasterDataTable;
 
 public partial class MasterConstTbResultProtocol : BaseResultProtocol
 {

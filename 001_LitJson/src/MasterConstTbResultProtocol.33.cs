@@ -1,5 +1,4 @@
 using System;
-using MiniJSON;
 
 public partial class MasterConstTbResultProtocol : BaseResultProtocol
 {

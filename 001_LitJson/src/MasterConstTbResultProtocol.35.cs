@@ -1,4 +1,3 @@
-using SimpleJSON;
 
 // 固定値テーブル
 public partial class MasterConstTbResultProtocol : BaseResultProtocol

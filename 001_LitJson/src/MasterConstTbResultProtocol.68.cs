@@ -1,4 +1,3 @@
-using DSL;
 using UnityEngine;
 
 public partial class MasterConstTbResultProtocol : BaseResultProtocol

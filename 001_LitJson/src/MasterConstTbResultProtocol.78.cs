@@ -382,7 +382,7 @@ public partial class MasterConstTbResultProtocol : BaseResultProtocol {
             }
         }
         public override int GetMemberNum() {
-            return 2;
+            return 47;
         }
     }
 

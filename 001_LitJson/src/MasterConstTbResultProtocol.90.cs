@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using XUPorterJSON;
-using Common;
 
 /// <summary>
 /// const全体プロトコル情報

@@ -8,7 +8,7 @@ public partial class MasterConstTbResultProtocol : BaseResultProtocol
     /// MASTER_ConstMonsterPartyTable_aデータ
     /// </summary>
     //=============================================
-    public class MASTER_ConstMonsterPartyTable_a : MASTER_base
+    public partial class MASTER_ConstMonsterPartyTable_a : MASTER_base
 	{
 		/// <summary>
 		/// MONSTERPARTYTABLE_459

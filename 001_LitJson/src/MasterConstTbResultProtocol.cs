@@ -222,6 +222,12 @@ public partial class MasterConstTbResultProtocol : BaseResultProtocol {
 		m_chunkDataList = new List<CHUNK_DATA>();
 	}
 
+	/// <summary>
+	/// The response header. Null until the response's reader sets it; bsDBMasterConstSub hands a
+	/// table out only when header.result is 1 (eProtocolResult.PROTOCOL_RESULT_OK).
+	/// </summary>
+	public HEADER header;
+
 	//##########################
 	//# const データ保持領域
 	//##########################

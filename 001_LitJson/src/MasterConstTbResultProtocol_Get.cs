@@ -1,13 +1,4 @@
-using MiniJSON;
 
-using com.garnorex.AscverLib;
-using com.garnorex.auth;
-using com.garnorex.common;
-using com.garnorex.device;
-using com.garnorex.filemanage;
-using com.garnorex.network;
-using com.garnorex.resources;
-using com.garnorex.utility;
 
 
 /** CharanameTable用のClass */
@@ -21,7 +12,7 @@ public partial class MasterConstTbResultProtocol : BaseResultProtocol
 	/// numbers and zero, and a value can be overwritten at any time after it is first set. Nothing
 	/// ties one slot to another, so setting one slot never changes any other.
 	/// </summary>
-	public class MASTER_ConstCharaNameTable_a : MASTER_base
+	public partial class MASTER_ConstCharaNameTable_a : MASTER_base
 	{
 		/// <summary>
 		/// This is the lowest slot number in the table. The type has no property for any slot below

@@ -1,7 +1,3 @@
-using Master;
-using MessagePack;
-using Network.Encode;
-using Network;
 
 public partial class MasterTbResultProtocol : BaseResultProtocol
 {

@@ -1,7 +1,4 @@
 using UnityEngine;
-using bbproto;
-using bbcmd;
-using master;
 
 
 
